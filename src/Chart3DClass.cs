@@ -1,0 +1,62 @@
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Drawing;
+using Dorlalix.P5.Interop.Marshalers;
+
+namespace Dorlalix.P5.Interop.Chart;
+
+/// <summary>
+/// COM class wrapper for the 3D chart scene. Its GUID differs from the box's by a single digit, so
+/// mixing them up still compiles.
+/// </summary>
+[Guid("ACE46863-23ED-4036-9FF0-064D455EFE48")]
+[ClassInterface(ClassInterfaceType.None)]
+[TypeLibType(2)]
+[ComImport]
+public class Chart3DClass : IScene3D, Chart3D
+{
+	[DispId(120)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void Refresh();
+
+	/// <summary>
+	/// Pair every BeginUpdate with an EndUpdate at 258, or later changes may not be shown.
+	/// </summary>
+	[DispId(130)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void BeginUpdate();
+
+	[DispId(140)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void EndUpdate();
+
+	[TypeLibFunc((short)1)]
+	[DispId(160)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void Draw([In][MarshalAs(UnmanagedType.Interface)] GxGraphics Graphics, [In][MarshalAs(UnmanagedType.Interface)] GxRectF Rect);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(170)]
+	[TypeLibFunc((short)1)]
+	public virtual extern nint CreateWnd([In] nint ParentWnd, [In][MarshalAs(UnmanagedType.Interface)] GxRect Rect);
+
+	/// <summary>
+	/// Streams are converted through ForeIStreamMarshaler. LoadFromStream at 277 expects what this
+	/// method writes.
+	/// </summary>
+	[TypeLibFunc((short)1)]
+	[DispId(180)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void SaveToStream([In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ForeIStreamMarshaler))] Stream Value);
+
+	[TypeLibFunc((short)1)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(190)]
+	public virtual extern void LoadFromStream([In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ForeIStreamMarshaler))] Stream Value);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(220)]
+	[TypeLibFunc((short)1)]
+	public virtual extern void InvalidateData();
+}

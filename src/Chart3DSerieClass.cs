@@ -1,0 +1,27 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Chart;
+
+/// <summary>
+/// COM class wrapper for a single 3D series, created with TypeLibType 514 rather than 2.
+/// </summary>
+[Guid("ACE46878-23ED-4036-9FF0-064D455EFE48")]
+[ClassInterface(ClassInterfaceType.None)]
+[TypeLibType(514)]
+[ComImport]
+public class Chart3DSerieClass : IScene3DSerie, Chart3DSerie
+{
+	/// <summary>
+	/// Sets the series type. Call UpdateData at 305 after the data changes.
+	/// </summary>
+	[TypeLibFunc((short)1)]
+	[DispId(330)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void InitTyped([ComAliasName("Dorlalix.P5.Interop.Chart.Scene3DSerieType")] Scene3DSerieType Value);
+
+	[TypeLibFunc((short)1)]
+	[DispId(340)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void UpdateData();
+}
