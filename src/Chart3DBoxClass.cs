@@ -9,6 +9,9 @@ using Dorlalix.P5.Interop.MsXml2;
 
 namespace Dorlalix.P5.Interop.Chart;
 
+[ComImport, Guid("ACE4F001-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(Chart3DBoxClass))]
+public interface Chart3DBox : IChart3DBox, IChart3DBoxEvents_Event { }
+
 /// <summary>
 /// COM class wrapper for the 3D chart box. The runtime routes every extern member to the native
 /// object through the interface it implements, so each DispId must match the type library or the
@@ -272,4 +275,23 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[TypeLibFunc((short)65)]
 	public virtual extern void SeriesCallBack([MarshalAs(UnmanagedType.Interface)] Chart3DSeriesClickEventArgs Value);
+
+	public virtual extern event IChart3DBoxEvents_OnEnterEventHandler OnEnter;
+	public virtual extern event IChart3DBoxEvents_OnExitEventHandler OnExit;
+	public virtual extern event IChart3DBoxEvents_OnKeyDownEventHandler OnKeyDown;
+	public virtual extern event IChart3DBoxEvents_OnKeyPressEventHandler OnKeyPress;
+	public virtual extern event IChart3DBoxEvents_OnKeyUpEventHandler OnKeyUp;
+	public virtual extern event IChart3DBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+	public virtual extern event IChart3DBoxEvents_OnClickEventHandler OnClick;
+	public virtual extern event IChart3DBoxEvents_OnDblClickEventHandler OnDblClick;
+	public virtual extern event IChart3DBoxEvents_OnMouseDownEventHandler OnMouseDown;
+	public virtual extern event IChart3DBoxEvents_OnMouseUpEventHandler OnMouseUp;
+	public virtual extern event IChart3DBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+	public virtual extern event IChart3DBoxEvents_OnDragDropEventHandler OnDragDrop;
+	public virtual extern event IChart3DBoxEvents_OnDragEnterEventHandler OnDragEnter;
+	public virtual extern event IChart3DBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+	public virtual extern event IChart3DBoxEvents_OnDragOverEventHandler OnDragOver;
+	public virtual extern event IChart3DBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+	public virtual extern event IChart3DBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
+	public virtual extern event IChart3DBoxEvents_OnSeriesDoubleClickEventHandler OnSeriesDoubleClick;
 }

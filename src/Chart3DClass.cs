@@ -6,6 +6,9 @@ using Dorlalix.P5.Interop.Marshalers;
 
 namespace Dorlalix.P5.Interop.Chart;
 
+[ComImport, Guid("ACE46843-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(Chart3DClass))]
+public interface Chart3D : IScene3D { }
+
 /// <summary>
 /// COM class wrapper for the 3D chart scene. Its GUID differs from the box's by a single digit, so
 /// mixing them up still compiles.

@@ -3,6 +3,9 @@ using System.Runtime.InteropServices;
 
 namespace Dorlalix.P5.Interop.Chart;
 
+[ComImport, Guid("ACE46874-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(Chart3DSerieClass))]
+public interface Chart3DSerie : IScene3DSerie { }
+
 /// <summary>
 /// COM class wrapper for a single 3D series, created with TypeLibType 514 rather than 2.
 /// </summary>

@@ -3,6 +3,9 @@ using System.Runtime.InteropServices;
 
 namespace Dorlalix.P5.Interop.Chart;
 
+[ComImport, Guid("ACE4687A-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(Chart3DSerieClickArgClass))]
+public interface Chart3DSerieClickArg : IScene3DSeriesClickArgs { }
+
 /// <summary>
 /// Click details for a series. Point counts are looked up per series index.
 /// </summary>

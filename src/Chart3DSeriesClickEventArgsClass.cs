@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 
 namespace Dorlalix.P5.Interop.Chart;
 
+[ComImport, Guid("ACE4686B-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(Chart3DSeriesClickEventArgsClass))]
+public interface Chart3DSeriesClickEventArgs : IScene3DSeriesClickEventArgs { }
+
 /// <summary>
 /// Event args for a series click. They add a Points setter to the same count and name lookups.
 /// </summary>

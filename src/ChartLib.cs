@@ -94,7 +94,7 @@ namespace Dorlalix.P5.Interop.Chart
     // tagScene3DGridType
     // Типы сеток на 3D графиках
     #region Перечисление tagScene3DGridType
-    public enum tagScene3DGridType
+    public enum Scene3DGridType
     {
         sgtDotted = 0,
         sgtLine = 1,
@@ -104,7 +104,7 @@ namespace Dorlalix.P5.Interop.Chart
     // tagScene3DLightType
     // Типы светильников для 3D элементов
     #region Перечисление tagScene3DLightType
-    public enum tagScene3DLightType
+    public enum Scene3DLightType
     {
         sltDirectional = 0,
         sltPositional = 1,
@@ -114,7 +114,7 @@ namespace Dorlalix.P5.Interop.Chart
     // tagScene3DPlaneOrientation
     // Ориентация плоскостей для 3D графиков
     #region Перечисление tagScene3DPlaneOrientation
-    public enum tagScene3DPlaneOrientation
+    public enum Scene3DPlaneOrientation
     {
         /// <summary>
         /// Each plane has two variants, r and l, with adjacent values: even for r, odd for l.
@@ -131,7 +131,7 @@ namespace Dorlalix.P5.Interop.Chart
     // tagScene3DProjectionType
     // Тип проекции для 3D графиков
     #region Перечисление tagScene3DProjectionType
-    public enum tagScene3DProjectionType
+    public enum Scene3DProjectionType
     {
         sptPerspective = 0,
         sptOrtho = 1,
@@ -141,7 +141,7 @@ namespace Dorlalix.P5.Interop.Chart
     // tagScene3DSerieType
     // Тип серии 3D графиков
     #region Перечисление tagScene3DSerieType
-    public enum tagScene3DSerieType
+    public enum Scene3DSerieType
     {
         s3stSerie = 0,
         s3stPoints = 1,
@@ -152,7 +152,7 @@ namespace Dorlalix.P5.Interop.Chart
     #endregion
 
     // tagScene3DTextBackgroundType
-    public enum tagScene3DTextBackgroundType
+    public enum Scene3DTextBackgroundType
     {
         stbtFraming = 0,
         stbtFilling = 1,

@@ -255,6 +255,9 @@ namespace Dorlalix.P5.Interop.Chart
         czmmAxisAll,
     }
 
+    [ComImport, Guid("ACE46869-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxChartClass))]
+    public interface DxChart : IChart { }
+
     /// <summary>
     /// Creatable COM class, so constructing it with new activates the native object registered
     /// under this Guid. Every extern member has to match IChart in signature and DispId, because

@@ -154,19 +154,16 @@ namespace Dorlalix.P5.Interop.Chart
 		}
 
 		/// <summary>
-		/// IndexerName gives the COM property the name DataValue instead of Item. The getter
+		/// Getter of the COM property DataValue, declared as a method since a C# indexer takes no
+		/// ref parameters. The getter
 		/// returns a bool while filling Value, Value2 and Editable through ref. From C# all three
 		/// must be definitely assigned before the call, because they are sent in as well as read
 		/// back.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.IndexerName("DataValue")]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[global::System.Runtime.CompilerServices.SpecialName]
 		[global::System.Runtime.InteropServices.DispId(30)]
-		bool this[[global::System.Runtime.InteropServices.In()] int SerieIndex, [global::System.Runtime.InteropServices.In()] int PointIndex, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref double Value, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref double Value2, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref bool Editable]
-		{
-			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.DispId(30)]
-			get;
-		}
+		bool get_DataValue([global::System.Runtime.InteropServices.In()] int SerieIndex, [global::System.Runtime.InteropServices.In()] int PointIndex, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref double Value, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref double Value2, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref bool Editable);
 		/// <summary>
 		/// The bool result comes back together with Text through a ref BSTR. From C#, Text must be
 		/// assigned before the call even though the method fills it.
@@ -226,14 +223,10 @@ namespace Dorlalix.P5.Interop.Chart
 			get;
 		}
 
-		[global::System.Runtime.CompilerServices.IndexerName("DataValue")]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[global::System.Runtime.CompilerServices.SpecialName]
 		[global::System.Runtime.InteropServices.DispId(30)]
-		new bool this[[global::System.Runtime.InteropServices.In()] int SerieIndex, [global::System.Runtime.InteropServices.In()] int PointIndex, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref double Value, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref double Value2, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref bool Editable]
-		{
-			[global::System.Runtime.InteropServices.DispId(30)]
-			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			get;
-		}
+		new bool get_DataValue([global::System.Runtime.InteropServices.In()] int SerieIndex, [global::System.Runtime.InteropServices.In()] int PointIndex, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref double Value, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref double Value2, [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.Out()] ref bool Editable);
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.CompilerServices.SpecialName]
 		[global::System.Runtime.InteropServices.DispId(40)]
@@ -258,7 +251,7 @@ namespace Dorlalix.P5.Interop.Chart
 
 		/// <summary>
 		/// The setter for DataValue has its own DispId, 31, separate from the getter's 30, and it
-		/// takes only one value. This means assignment cannot go through the indexer, and Value2
+		/// takes only one value. This means assignment cannot mirror get_DataValue, and Value2
 		/// and Editable are not written here. The value is passed by ref, so the caller must supply
 		/// an assigned variable.
 		/// </summary>

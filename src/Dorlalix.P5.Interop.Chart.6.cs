@@ -671,4 +671,10 @@ namespace Dorlalix.P5.Interop.Chart
         [return: MarshalAs(UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Chart.IScene3DSurface get_Item([In()] int Index);
     }
+
+    [ComImport, Guid("ACE4F010-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    public interface IScene3DDataSupplier { }
+
+    [ComImport, Guid("ACE4F011-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    public interface IScene3DDataSource { }
 }

@@ -54,4 +54,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(0x2730)]
         bool DisplayBorder { [DispId(0x2730), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x2730), MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
+
+    [ComImport, Guid("ACE4F00A-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    public interface IChartCommonItem { }
 }

@@ -581,4 +581,7 @@ namespace Dorlalix.P5.Interop.Chart {
             get;
         }
     }
+
+    [ComImport, Guid("ACE4F00C-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    public interface IChartCaption { }
 }

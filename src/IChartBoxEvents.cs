@@ -159,6 +159,16 @@ public interface IChartBoxEvents : IControlEvents
 }
 
 /// <summary>
+/// Event data of OnSerieClick.
+/// </summary>
+[ComImport]
+[Guid("ACE4F012-23ED-4036-9FF0-064D455EFE48")]
+[TypeLibType(4160)]
+public interface ChartSerieClickEventArgs
+{
+}
+
+/// <summary>
 /// Matching handler delegates, one per method of IChartBoxEvents, so hosts can subscribe to each
 /// event by name. ComVisible(false) keeps these delegates out of the exported type library, so COM
 /// clients see only the dispinterface. Each delegate's parameter list and marshaling attributes

@@ -41,4 +41,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(99)]
         IntPtr InternalObject { [DispId(99), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(99), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
+
+    [ComImport, Guid("ACE4F00B-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    public interface IChartTrendLine { }
 }

@@ -28,4 +28,13 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(140)]
         IScene3DCoordinates Coordinates { [DispId(140), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
+
+    [ComImport, Guid("ACE4F00D-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    public interface IScene3DCoordinates { }
+
+    [ComImport, Guid("ACE4F00E-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    public interface IScene3DCoordinateAxis { }
+
+    [ComImport, Guid("ACE4F00F-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    public interface IScene3DCoordinateTextStyles { }
 }

@@ -19,4 +19,7 @@ namespace Dorlalix.P5.Interop.Chart
 		[DispId(-6)]
 		new void Create([In] [MarshalAs(UnmanagedType.BStr)] string Result);
 	}
+
+	[ComImport, Guid("ACE46888-23ED-4036-9FF0-064D455EFE48")]
+	public interface UiChartCategoryFormatEventArgs : IUiChartCategoryFormatEventArgs { }
 }

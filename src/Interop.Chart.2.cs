@@ -8,6 +8,9 @@ using P5 = Dorlalix.P5;
 namespace Dorlalix.P5.Interop.Chart
 {
 
+    [ComImport, Guid("ACE46887-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartCategoryNameEventArgsClass))]
+    public interface UiChartCategoryNameEventArgs : IUiChartCategoryNameEventArgs { }
+
     /// <summary>
     /// The GUIDs in this file differ only in their first group; copying a declaration without
     /// changing that group would bind it to the wrong native class.
@@ -25,6 +28,9 @@ namespace Dorlalix.P5.Interop.Chart
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-6)]
         public virtual extern void Create([In] int PointIndex, [In][MarshalAs(UnmanagedType.Struct)] object Result);
     }
+
+    [ComImport, Guid("ACE4F003-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartClassClass))]
+    public interface UiChartClass : IUiChartClass { }
 
     [ComImport, Guid("ACE4683A-23ED-4036-9FF0-064D455EFE48"),
         TypeLibType(TypeLibTypeFlags.FCanCreate),
@@ -68,6 +74,9 @@ namespace Dorlalix.P5.Interop.Chart
         [MethodImpl(MethodImplOptions.InternalCall), DispId(212), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void ShowFormatConstructDialogEx([In][MarshalAs(UnmanagedType.Interface)] IChartGraphArea GraphArea, [In] nint Parent);
     }
+
+    [ComImport, Guid("ACE4502D-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartClass_2))]
+    public interface UiChart : IUiChart, IUiChartEvents_Event { }
 
     /// <summary>
     /// Events raised by this component arrive through IUiChartEvents, named in ComSourceInterfaces;
@@ -155,7 +164,20 @@ namespace Dorlalix.P5.Interop.Chart
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DxChart GetChart();
+
+        public virtual extern event IUiChartEvents_OnGetDataValueEventHandler OnGetDataValue;
+        public virtual extern event IUiChartEvents_OnGetLabelTextEventHandler OnGetLabelText;
+        public virtual extern event IUiChartEvents_OnGetToolTipEventHandler OnGetToolTip;
+        public virtual extern event IUiChartEvents_OnGetSerieNameEventHandler OnGetSerieName;
+        public virtual extern event IUiChartEvents_OnGetPointNameEventHandler OnGetPointName;
+        public virtual extern event IUiChartEvents_OnSetDataValueEventHandler OnSetDataValue;
+        public virtual extern event IUiChartEvents_OnGetPointNameRootEventHandler OnGetPointNameRoot;
+        public virtual extern event IUiChartEvents_OnGetCategoryNameEventHandler OnGetCategoryName;
+        public virtual extern event IUiChartEvents_OnGetCategoryFormatEventHandler OnGetCategoryFormat;
     }
+
+    [ComImport, Guid("ACE4F004-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartGetDataValueEventArgsClass))]
+    public interface UiChartGetDataValueEventArgs : IUiChartGetDataValueEventArgs { }
 
     [ComImport, Guid("ACE46832-23ED-4036-9FF0-064D455EFE48"),
         TypeLibType(TypeLibTypeFlags.FCanCreate),
@@ -167,6 +189,9 @@ namespace Dorlalix.P5.Interop.Chart
         public virtual extern void Create([In] int SerieIndex, [In] int PointIndex, [In] double Value, [In] double Value2, [In] bool Result);
     }
 
+    [ComImport, Guid("ACE4F005-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartGetTextEventArgsClass))]
+    public interface UiChartGetTextEventArgs : IUiChartGetTextEventArgs { }
+
     [ComImport, Guid("ACE46831-23ED-4036-9FF0-064D455EFE48"),
         TypeLibType(TypeLibTypeFlags.FCanCreate),
         ClassInterface(ClassInterfaceType.None)]
@@ -177,6 +202,9 @@ namespace Dorlalix.P5.Interop.Chart
         public virtual extern void Create([In] int SerieIndex, [In] int PointIndex, [In][MarshalAs(UnmanagedType.BStr)] string Text, [In] bool Result);
     }
 
+    [ComImport, Guid("ACE4F006-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartPointNameEventArgsClass))]
+    public interface UiChartPointNameEventArgs : IUiChartPointNameEventArgs { }
+
     [ComImport, Guid("ACE46834-23ED-4036-9FF0-064D455EFE48"),
         TypeLibType(TypeLibTypeFlags.FCanCreate),
         ClassInterface(ClassInterfaceType.None)]
@@ -186,6 +214,9 @@ namespace Dorlalix.P5.Interop.Chart
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-6)]
         public virtual extern void Create([In] int PointIndex, [In][MarshalAs(UnmanagedType.BStr)] string Result);
     }
+
+    [ComImport, Guid("ACE4F007-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartPointNameRootEventArgsClass))]
+    public interface UiChartPointNameRootEventArgs : IUiChartPointNameRootEventArgs { }
 
     [ComImport, Guid("ACE46889-23ED-4036-9FF0-064D455EFE48"),
         TypeLibType(TypeLibTypeFlags.FCanCreate),
@@ -201,6 +232,9 @@ namespace Dorlalix.P5.Interop.Chart
         public virtual extern void Create([In][MarshalAs(UnmanagedType.Interface)] IChartPointNameNode Result);
     }
 
+    [ComImport, Guid("ACE4F008-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartSerieNameEventArgsClass))]
+    public interface UiChartSerieNameEventArgs : IUiChartSerieNameEventArgs { }
+
     [ComImport, Guid("ACE46833-23ED-4036-9FF0-064D455EFE48"),
         TypeLibType(TypeLibTypeFlags.FCanCreate),
         ClassInterface(ClassInterfaceType.None)]
@@ -210,6 +244,9 @@ namespace Dorlalix.P5.Interop.Chart
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-6)]
         public virtual extern void Create([In] int SerieIndex, [In][MarshalAs(UnmanagedType.BStr)] string Result);
     }
+
+    [ComImport, Guid("ACE4F009-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(UiChartSetDataValueEventArgsClass))]
+    public interface UiChartSetDataValueEventArgs : IUiChartSetDataValueEventArgs { }
 
     [ComImport, Guid("ACE46835-23ED-4036-9FF0-064D455EFE48"),
         TypeLibType(TypeLibTypeFlags.FCanCreate),

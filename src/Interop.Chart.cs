@@ -107,6 +107,9 @@ namespace Dorlalix.P5.Interop.Chart {
         clsCustom
     }
 
+    [ComImport, Guid("ACE4502C-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(ChartBoxClass))]
+    public interface ChartBox : IChartBox, IChartBoxEvents_Event { }
+
     /// <summary>
     /// A ComImport class has no managed body: every extern member is dispatched to the registered
     /// COM object by the runtime, so signatures, marshalling attributes and member order must match
@@ -251,7 +254,29 @@ namespace Dorlalix.P5.Interop.Chart {
         public virtual extern IControl get_ControlByHandle([In] IntPtr Handle);
         [SpecialName, TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(268)]
         public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
+
+        public virtual extern event IChartBoxEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event IChartBoxEvents_OnExitEventHandler OnExit;
+        public virtual extern event IChartBoxEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event IChartBoxEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IChartBoxEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event IChartBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event IChartBoxEvents_OnClickEventHandler OnClick;
+        public virtual extern event IChartBoxEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IChartBoxEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event IChartBoxEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event IChartBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event IChartBoxEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event IChartBoxEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event IChartBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event IChartBoxEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event IChartBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+        public virtual extern event IChartBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
+        public virtual extern event IChartBoxEvents_OnSerieClickEventHandler OnSerieClick;
     }
+
+    [ComImport, Guid("ACE45608-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(ChartExporterClass))]
+    public interface ChartExporter : IChartExporter { }
 
     /// <summary>
     /// Implements IExporter both through public members and through explicit implementations; both
@@ -333,6 +358,9 @@ namespace Dorlalix.P5.Interop.Chart {
         }
 
     }
+
+    [ComImport, Guid("ACE4688D-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(ChartExternLegendClass))]
+    public interface ChartExternLegend : IChartExternLegend { }
 
     /// <summary>
     /// Legend shared by several charts: charts are attached with AddChart and detached with
