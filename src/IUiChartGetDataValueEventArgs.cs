@@ -2,7 +2,6 @@
 
 namespace Dorlalix.P5.Interop.Chart
 {
-	using System;
 	using System.Runtime.InteropServices;
 	using System.Runtime.CompilerServices;
 
