@@ -25,7 +25,7 @@ public interface Chart3DBox : IChart3DBox, IChart3DBoxEvents_Event { }
 public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 {
 	/// <summary>
-	/// Writes this component's state into the given XML element. Load at 28 reads it back from the
+	/// Writes this component's state into the given XML element. Load (DispId 106) reads it back from the
 	/// same element shape.
 	/// </summary>
 	[DispId(105)]
@@ -60,7 +60,7 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	public virtual extern string GetEvent([In] int EventDispId);
 
 	/// <summary>
-	/// Binds a handler name and value to the event identified by its dispatch id. GetEvent at 48
+	/// Binds a handler name and value to the event identified by its dispatch id. GetEvent (DispId 111)
 	/// reads the binding back by the same id.
 	/// </summary>
 	[TypeLibFunc((short)1)]
@@ -127,7 +127,7 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	public virtual extern void TestDefault([In][Out] ref bool Default, [In][Out] ref bool Cancel);
 
 	/// <summary>
-	/// Pairs with UnlockChildsUpdate at 115. Every lock needs a matching unlock, or child updates
+	/// Pairs with UnlockChildsUpdate (DispId 160). Every lock needs a matching unlock, or child updates
 	/// stay suspended.
 	/// </summary>
 	[TypeLibFunc((short)1)]

@@ -24,7 +24,7 @@ public class Chart3DClass : IScene3D, Chart3D
 	public virtual extern void Refresh();
 
 	/// <summary>
-	/// Pair every BeginUpdate with an EndUpdate at 258, or later changes may not be shown.
+	/// Pair every BeginUpdate with an EndUpdate (DispId 140), or later changes may not be shown.
 	/// </summary>
 	[DispId(130)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -45,7 +45,7 @@ public class Chart3DClass : IScene3D, Chart3D
 	public virtual extern nint CreateWnd([In] nint ParentWnd, [In][MarshalAs(UnmanagedType.Interface)] GxRect Rect);
 
 	/// <summary>
-	/// Streams are converted through ForeIStreamMarshaler. LoadFromStream at 277 expects what this
+	/// Streams are converted through ForeIStreamMarshaler. LoadFromStream (DispId 190) expects what this
 	/// method writes.
 	/// </summary>
 	[TypeLibFunc((short)1)]

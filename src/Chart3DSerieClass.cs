@@ -16,7 +16,7 @@ public interface Chart3DSerie : IScene3DSerie { }
 public class Chart3DSerieClass : IScene3DSerie, Chart3DSerie
 {
 	/// <summary>
-	/// Sets the series type. Call UpdateData at 305 after the data changes.
+	/// Sets the series type. Call UpdateData (DispId 340) after the data changes.
 	/// </summary>
 	[TypeLibFunc((short)1)]
 	[DispId(330)]
