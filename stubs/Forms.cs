@@ -20,11 +20,5 @@ namespace Dorlalix.P5.Interop.Forms
     public enum DragDropEffects { }
     public enum DragDropFormat { }
 
-    public struct tagRECT
-    {
-        public int left;
-        public int top;
-        public int right;
-        public int bottom;
-    }
+    public struct tagRECT { }
 }
