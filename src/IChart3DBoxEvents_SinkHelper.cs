@@ -58,101 +58,101 @@ namespace Dorlalix.P5.Interop.Chart
             m_OnSeriesDoubleClickDelegate = null;
         }
             
-        public void OnEnter(object A_1, Dorlalix.P5.Interop.Forms.EventArgs A_2)
+        public void OnEnter(object Sender, Dorlalix.P5.Interop.Forms.EventArgs Args)
         {
             // Every event method follows this pattern. The null check keeps an event that has no
             // handler from throwing. The field is read twice, so if another thread clears it
             // between the check and the call, the call can still meet null.
-            if (m_OnEnterDelegate != null) m_OnEnterDelegate(A_1, A_2);
+            if (m_OnEnterDelegate != null) m_OnEnterDelegate(Sender, Args);
         }
         
-        public void OnExit(object A_1, Dorlalix.P5.Interop.Forms.EventArgs A_2)
+        public void OnExit(object Sender, Dorlalix.P5.Interop.Forms.EventArgs Args)
         {
-            if (m_OnExitDelegate != null) m_OnExitDelegate(A_1, A_2);
+            if (m_OnExitDelegate != null) m_OnExitDelegate(Sender, Args);
         }
         
-        public void OnKeyDown(object A_1, Dorlalix.P5.Interop.Forms.KeyEventArgs A_2)
+        public void OnKeyDown(object Sender, Dorlalix.P5.Interop.Forms.KeyEventArgs Args)
         {
-            if (m_OnKeyDownDelegate != null) m_OnKeyDownDelegate(A_1, A_2);
+            if (m_OnKeyDownDelegate != null) m_OnKeyDownDelegate(Sender, Args);
         }
         
-        public void OnKeyPress(object A_1, Dorlalix.P5.Interop.Forms.KeyPressEventArgs A_2)
+        public void OnKeyPress(object Sender, Dorlalix.P5.Interop.Forms.KeyPressEventArgs Args)
         {
-            if (m_OnKeyPressDelegate != null) m_OnKeyPressDelegate(A_1, A_2);
+            if (m_OnKeyPressDelegate != null) m_OnKeyPressDelegate(Sender, Args);
         }
         
-        public void OnKeyUp(object A_1, Dorlalix.P5.Interop.Forms.KeyEventArgs A_2)
+        public void OnKeyUp(object Sender, Dorlalix.P5.Interop.Forms.KeyEventArgs Args)
         {
-            if (m_OnKeyUpDelegate != null) m_OnKeyUpDelegate(A_1, A_2);
+            if (m_OnKeyUpDelegate != null) m_OnKeyUpDelegate(Sender, Args);
         }
         
-        public void OnMouseWheel(object A_1, Dorlalix.P5.Interop.Forms.MouseWheelEventArgs A_2)
+        public void OnMouseWheel(object Sender, Dorlalix.P5.Interop.Forms.MouseWheelEventArgs Args)
         {
-            if (m_OnMouseWheelDelegate != null) m_OnMouseWheelDelegate(A_1, A_2);
+            if (m_OnMouseWheelDelegate != null) m_OnMouseWheelDelegate(Sender, Args);
         }
         
-        public void OnClick(object A_1, Dorlalix.P5.Interop.Forms.MouseEventArgs A_2)
+        public void OnClick(object Sender, Dorlalix.P5.Interop.Forms.MouseEventArgs Args)
         {
-            if (m_OnClickDelegate != null) m_OnClickDelegate(A_1, A_2);
+            if (m_OnClickDelegate != null) m_OnClickDelegate(Sender, Args);
         }
         
-        public void OnDblClick(object A_1, Dorlalix.P5.Interop.Forms.MouseEventArgs A_2)
+        public void OnDblClick(object Sender, Dorlalix.P5.Interop.Forms.MouseEventArgs Args)
         {
-            if (m_OnDblClickDelegate != null) m_OnDblClickDelegate(A_1, A_2);
+            if (m_OnDblClickDelegate != null) m_OnDblClickDelegate(Sender, Args);
         }
         
-        public void OnMouseDown(object A_1, Dorlalix.P5.Interop.Forms.MouseClickEventArgs A_2)
+        public void OnMouseDown(object Sender, Dorlalix.P5.Interop.Forms.MouseClickEventArgs Args)
         {
-            if (m_OnMouseDownDelegate != null) m_OnMouseDownDelegate(A_1, A_2);
+            if (m_OnMouseDownDelegate != null) m_OnMouseDownDelegate(Sender, Args);
         }
         
-        public void OnMouseUp(object A_1, Dorlalix.P5.Interop.Forms.MouseClickEventArgs A_2)
+        public void OnMouseUp(object Sender, Dorlalix.P5.Interop.Forms.MouseClickEventArgs Args)
         {
-            if (m_OnMouseUpDelegate != null) m_OnMouseUpDelegate(A_1, A_2);
+            if (m_OnMouseUpDelegate != null) m_OnMouseUpDelegate(Sender, Args);
         }
         
-        public void OnMouseMove(object A_1, Dorlalix.P5.Interop.Forms.MouseEventArgs A_2)
+        public void OnMouseMove(object Sender, Dorlalix.P5.Interop.Forms.MouseEventArgs Args)
         {
-            if (m_OnMouseMoveDelegate != null) m_OnMouseMoveDelegate(A_1, A_2);
+            if (m_OnMouseMoveDelegate != null) m_OnMouseMoveDelegate(Sender, Args);
         }
         
-        public void OnDragDrop(object A_1, Dorlalix.P5.Interop.Forms.DragEventArgs A_2)
+        public void OnDragDrop(object Sender, Dorlalix.P5.Interop.Forms.DragEventArgs Args)
         {
-            if (m_OnDragDropDelegate != null) m_OnDragDropDelegate(A_1, A_2);
+            if (m_OnDragDropDelegate != null) m_OnDragDropDelegate(Sender, Args);
         }
         
-        public void OnDragEnter(object A_1, Dorlalix.P5.Interop.Forms.DragEventArgs A_2)
+        public void OnDragEnter(object Sender, Dorlalix.P5.Interop.Forms.DragEventArgs Args)
         {
-            if (m_OnDragEnterDelegate != null) m_OnDragEnterDelegate(A_1, A_2);
+            if (m_OnDragEnterDelegate != null) m_OnDragEnterDelegate(Sender, Args);
         }
         
-        public void OnDragLeave(object A_1, Dorlalix.P5.Interop.Forms.EventArgs A_2)
+        public void OnDragLeave(object Sender, Dorlalix.P5.Interop.Forms.EventArgs Args)
         {
-            if (m_OnDragLeaveDelegate != null) m_OnDragLeaveDelegate(A_1, A_2);
+            if (m_OnDragLeaveDelegate != null) m_OnDragLeaveDelegate(Sender, Args);
         }
         
-        public void OnDragOver(object A_1, Dorlalix.P5.Interop.Forms.DragEventArgs A_2)
+        public void OnDragOver(object Sender, Dorlalix.P5.Interop.Forms.DragEventArgs Args)
         {
-            if (m_OnDragOverDelegate != null) m_OnDragOverDelegate(A_1, A_2);
+            if (m_OnDragOverDelegate != null) m_OnDragOverDelegate(Sender, Args);
         }
         
-        public void OnBeginDrag(object A_1, Dorlalix.P5.Interop.Forms.BeginDragEventArgs A_2)
+        public void OnBeginDrag(object Sender, Dorlalix.P5.Interop.Forms.BeginDragEventArgs Args)
         {
             // The args object is passed on unchanged, so any values the handler sets on it stay
             // visible to the caller after this method returns.
-            if (m_OnBeginDragDelegate != null) m_OnBeginDragDelegate(A_1, A_2);
+            if (m_OnBeginDragDelegate != null) m_OnBeginDragDelegate(Sender, Args);
         }
         
-        public void OnKeyPreview(object A_1, Dorlalix.P5.Interop.Forms.KeyPreviewEventArgs A_2)
+        public void OnKeyPreview(object Sender, Dorlalix.P5.Interop.Forms.KeyPreviewEventArgs Args)
         {
             // The preview args object is passed through as the same instance, so changes the
             // handler makes to it reach the code that raised the event.
-            if (m_OnKeyPreviewDelegate != null) m_OnKeyPreviewDelegate(A_1, A_2);
+            if (m_OnKeyPreviewDelegate != null) m_OnKeyPreviewDelegate(Sender, Args);
         }
         
-        public void OnSeriesDoubleClick(object A_1, Dorlalix.P5.Interop.Chart.Chart3DSeriesClickEventArgs A_2)
+        public void OnSeriesDoubleClick(object Sender, Dorlalix.P5.Interop.Chart.Chart3DSeriesClickEventArgs Args)
         {
-            if (m_OnSeriesDoubleClickDelegate != null) m_OnSeriesDoubleClickDelegate(A_1, A_2);
+            if (m_OnSeriesDoubleClickDelegate != null) m_OnSeriesDoubleClickDelegate(Sender, Args);
         }
     }
 }

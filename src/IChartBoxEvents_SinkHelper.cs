@@ -94,7 +94,7 @@ namespace Dorlalix.P5.Interop.Chart
             m_OnSerieClickDelegate = null;
         }
 
-        public void OnEnter(object A_1, EventArgs A_2)
+        public void OnEnter(object Sender, EventArgs Args)
         {
             // An event whose delegate was never set is ignored. Without this check, a sink
             // registered for another event would throw a NullReferenceException back into the
@@ -103,70 +103,70 @@ namespace Dorlalix.P5.Interop.Chart
             {
                 // The handler runs on the caller's thread. Any exception it throws propagates out
                 // through the COM call.
-                m_OnEnterDelegate(A_1, A_2);
+                m_OnEnterDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnExit(object A_1, EventArgs A_2)
+        public void OnExit(object Sender, EventArgs Args)
         {
             if (m_OnExitDelegate != null)
             {
-                m_OnExitDelegate(A_1, A_2);
+                m_OnExitDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnKeyDown(object A_1, KeyEventArgs A_2)
+        public void OnKeyDown(object Sender, KeyEventArgs Args)
         {
             if (m_OnKeyDownDelegate != null)
             {
-                m_OnKeyDownDelegate(A_1, A_2);
+                m_OnKeyDownDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnKeyPress(object A_1, KeyPressEventArgs A_2)
+        public void OnKeyPress(object Sender, KeyPressEventArgs Args)
         {
             if (m_OnKeyPressDelegate != null)
             {
-                m_OnKeyPressDelegate(A_1, A_2);
+                m_OnKeyPressDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnKeyUp(object A_1, KeyEventArgs A_2)
+        public void OnKeyUp(object Sender, KeyEventArgs Args)
         {
             if (m_OnKeyUpDelegate != null)
             {
-                m_OnKeyUpDelegate(A_1, A_2);
+                m_OnKeyUpDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnMouseWheel(object A_1, MouseWheelEventArgs A_2)
+        public void OnMouseWheel(object Sender, MouseWheelEventArgs Args)
         {
             if (m_OnMouseWheelDelegate != null)
             {
-                m_OnMouseWheelDelegate(A_1, A_2);
+                m_OnMouseWheelDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnClick(object A_1, MouseEventArgs A_2)
+        public void OnClick(object Sender, MouseEventArgs Args)
         {
             if (m_OnClickDelegate != null)
             {
-                m_OnClickDelegate(A_1, A_2);
+                m_OnClickDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnDblClick(object A_1, MouseEventArgs A_2)
+        public void OnDblClick(object Sender, MouseEventArgs Args)
         {
             if (m_OnDblClickDelegate != null)
             {
-                m_OnDblClickDelegate(A_1, A_2);
+                m_OnDblClickDelegate(Sender, Args);
                 return;
             }
         }
@@ -176,74 +176,74 @@ namespace Dorlalix.P5.Interop.Chart
         /// MouseEventArgs. Keep these types when editing, because they must match the interface
         /// signatures.
         /// </summary>
-        public void OnMouseDown(object A_1, MouseClickEventArgs A_2)
+        public void OnMouseDown(object Sender, MouseClickEventArgs Args)
         {
             if (m_OnMouseDownDelegate != null)
             {
-                m_OnMouseDownDelegate(A_1, A_2);
+                m_OnMouseDownDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnMouseUp(object A_1, MouseClickEventArgs A_2)
+        public void OnMouseUp(object Sender, MouseClickEventArgs Args)
         {
             if (m_OnMouseUpDelegate != null)
             {
-                m_OnMouseUpDelegate(A_1, A_2);
+                m_OnMouseUpDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnMouseMove(object A_1, MouseEventArgs A_2)
+        public void OnMouseMove(object Sender, MouseEventArgs Args)
         {
             if (m_OnMouseMoveDelegate != null)
             {
-                m_OnMouseMoveDelegate(A_1, A_2);
+                m_OnMouseMoveDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnDragDrop(object A_1, DragEventArgs A_2)
+        public void OnDragDrop(object Sender, DragEventArgs Args)
         {
             if (m_OnDragDropDelegate != null)
             {
-                m_OnDragDropDelegate(A_1, A_2);
+                m_OnDragDropDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnDragEnter(object A_1, DragEventArgs A_2)
+        public void OnDragEnter(object Sender, DragEventArgs Args)
         {
             if (m_OnDragEnterDelegate != null)
             {
-                m_OnDragEnterDelegate(A_1, A_2);
+                m_OnDragEnterDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnDragLeave(object A_1, EventArgs A_2)
+        public void OnDragLeave(object Sender, EventArgs Args)
         {
             if (m_OnDragLeaveDelegate != null)
             {
-                m_OnDragLeaveDelegate(A_1, A_2);
+                m_OnDragLeaveDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnDragOver(object A_1, DragEventArgs A_2)
+        public void OnDragOver(object Sender, DragEventArgs Args)
         {
             if (m_OnDragOverDelegate != null)
             {
-                m_OnDragOverDelegate(A_1, A_2);
+                m_OnDragOverDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnBeginDrag(object A_1, BeginDragEventArgs A_2)
+        public void OnBeginDrag(object Sender, BeginDragEventArgs Args)
         {
             if (m_OnBeginDragDelegate != null)
             {
-                m_OnBeginDragDelegate(A_1, A_2);
+                m_OnBeginDragDelegate(Sender, Args);
                 return;
             }
         }
@@ -253,11 +253,11 @@ namespace Dorlalix.P5.Interop.Chart
         /// Key preview is routed like the other key events and gets no special ordering here. The
         /// order in which events arrive is decided by the chart box.
         /// </summary>
-        public void OnKeyPreview(object A_1, KeyPreviewEventArgs A_2)
+        public void OnKeyPreview(object Sender, KeyPreviewEventArgs Args)
         {
             if (m_OnKeyPreviewDelegate != null)
             {
-                m_OnKeyPreviewDelegate(A_1, A_2);
+                m_OnKeyPreviewDelegate(Sender, Args);
                 return;
             }
         }
@@ -266,11 +266,11 @@ namespace Dorlalix.P5.Interop.Chart
         /// The series click is forwarded unchanged. The sender and the series data reach the
         /// handler exactly as the control raised them.
         /// </summary>
-        public void OnSerieClick(object A_1, ChartSerieClickEventArgs A_2)
+        public void OnSerieClick(object Sender, ChartSerieClickEventArgs Args)
         {
             if (m_OnSerieClickDelegate != null)
             {
-                m_OnSerieClickDelegate(A_1, A_2);
+                m_OnSerieClickDelegate(Sender, Args);
                 return;
             }
         }

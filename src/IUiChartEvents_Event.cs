@@ -46,9 +46,9 @@ namespace Dorlalix.P5.Interop.Chart
             {
                 if (m_ConnectionPoint != null)
                 {
-                    foreach (IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper in m_aEventSinkHelpers)
+                    foreach (IUiChartEvents_SinkHelper eventSinkHelper in m_aEventSinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(IUiChartEvents_SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
                 }

@@ -33,13 +33,13 @@ namespace Dorlalix.P5.Interop.Chart
             m_ConnectionPoint;
 
         // Methods
-        public IUiChartEvents_EventProvider(object A_1)
+        public IUiChartEvents_EventProvider(object connectionPointContainerObject)
         {
-            // A_1 must implement IConnectionPointContainer, or the cast throws
+            // The object must implement IConnectionPointContainer, or the cast throws
             // InvalidCastException here. No COM connection is made until a handler is added.
             m_ConnectionPointContainer =
                 (System.Runtime.InteropServices.ComTypes.
-                    IConnectionPointContainer) A_1;
+                    IConnectionPointContainer) connectionPointContainerObject;
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Dorlalix.P5.Interop.Chart
         }
 
         public void add_OnGetDataValue(IUiChartEvents_OnGetDataValueEventHandler
-            A_1)
+            handler)
         {
             // The lock is taken on the provider itself, so add and remove calls for every event
             // kind are serialized against each other and against Init.
@@ -75,21 +75,21 @@ namespace Dorlalix.P5.Interop.Chart
                     // after the remove path has released the connection point.
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
+                IUiChartEvents_SinkHelper eventSinkHelper;
                 // Each add gets its own sink, even when the same delegate is added twice. Two adds
                 // need two removes.
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
                 // The sink is advised before the delegate is stored. A callback that arrives in
                 // between sees a null delegate and is ignored. If Advise throws, the sink is never
                 // added to the list and the finally block still releases the lock.
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 // The cookie is kept on the sink because the remove path needs it for Unadvise.
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
-                IUiChartEvents_SinkHelper.m_OnGetDataValueDelegate = A_1;
+                eventSinkHelper.m_dwCookie = cookie;
+                eventSinkHelper.m_OnGetDataValueDelegate = handler;
                 // The sink is appended only after a successful Advise, so every entry in the list
                 // holds a live cookie.
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -99,7 +99,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             remove_OnGetDataValue(IUiChartEvents_OnGetDataValueEventHandler
-                A_1)
+                handler)
         {
             // Removal uses the same lock as add, so the list cannot change while it is being
             // scanned.
@@ -119,27 +119,27 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
                             // Sinks advised for other event kinds have this field null and are
                             // skipped.
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnGetDataValueDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnGetDataValueDelegate != null)
                             {
                                 // Delegate equality compares target and method, so a new delegate
                                 // created over the same method and instance matches. Only the
                                 // first match is removed.
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnGetDataValueDelegate.Equals(A_1) != false))
+                                if (eventSinkHelper.
+                                    m_OnGetDataValueDelegate.Equals(handler))
                                 {
                                     // The sink is taken out of the list before Unadvise. If
                                     // Unadvise throws, the sink is already forgotten, and the
                                     // exception leaves through the finally block.
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     // With a count of 2 or more before removal, other sinks remain
                                     // and the connection point has to stay alive for them.
                                     if (count > 1)
@@ -170,7 +170,7 @@ namespace Dorlalix.P5.Interop.Chart
         }
 
         public void add_OnGetLabelText(IUiChartEvents_OnGetLabelTextEventHandler
-            A_1)
+            handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -181,15 +181,15 @@ namespace Dorlalix.P5.Interop.Chart
                     // is added first triggers Init.
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                IUiChartEvents_SinkHelper eventSinkHelper;
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // Only the label-text field is set. The remove path finds this sink through that
                 // field.
-                IUiChartEvents_SinkHelper.m_OnGetLabelTextDelegate = A_1;
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                eventSinkHelper.m_OnGetLabelTextDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -199,7 +199,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             remove_OnGetLabelText(IUiChartEvents_OnGetLabelTextEventHandler
-                A_1)
+                handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -213,21 +213,21 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnGetLabelTextDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnGetLabelTextDelegate != null)
                             {
                                 // This matches on the label-text delegate only, so a data-value
                                 // sink holding the same delegate object is left in place.
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnGetLabelTextDelegate.Equals(A_1) != false))
+                                if (eventSinkHelper.
+                                    m_OnGetLabelTextDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     // The connection point is released only when this was the last
                                     // sink of any kind, not the last label-text sink.
                                     if (count > 1)
@@ -252,7 +252,7 @@ namespace Dorlalix.P5.Interop.Chart
             }
         }
 
-        public void add_OnGetToolTip(IUiChartEvents_OnGetToolTipEventHandler A_1)
+        public void add_OnGetToolTip(IUiChartEvents_OnGetToolTipEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -261,15 +261,15 @@ namespace Dorlalix.P5.Interop.Chart
                 {
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                IUiChartEvents_SinkHelper eventSinkHelper;
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // Only the tooltip field is set. Label text and tooltip share an argument type but
                 // use separate sinks and separate fields.
-                IUiChartEvents_SinkHelper.m_OnGetToolTipDelegate = A_1;
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                eventSinkHelper.m_OnGetToolTipDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -278,7 +278,7 @@ namespace Dorlalix.P5.Interop.Chart
         }
 
         public void remove_OnGetToolTip(
-            IUiChartEvents_OnGetToolTipEventHandler A_1)
+            IUiChartEvents_OnGetToolTipEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -292,20 +292,20 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnGetToolTipDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnGetToolTipDelegate != null)
                             {
                                 // Only the first equal tooltip delegate is removed per call.
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnGetToolTipDelegate.Equals(A_1) != false))
+                                if (eventSinkHelper.
+                                    m_OnGetToolTipDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     if (count > 1)
                                     {
                                         break;
@@ -329,7 +329,7 @@ namespace Dorlalix.P5.Interop.Chart
         }
 
         public void
-            add_OnGetSerieName(IUiChartEvents_OnGetSerieNameEventHandler A_1)
+            add_OnGetSerieName(IUiChartEvents_OnGetSerieNameEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -338,14 +338,14 @@ namespace Dorlalix.P5.Interop.Chart
                 {
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                IUiChartEvents_SinkHelper eventSinkHelper;
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // Only the series-name field is set on this sink.
-                IUiChartEvents_SinkHelper.m_OnGetSerieNameDelegate = A_1;
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                eventSinkHelper.m_OnGetSerieNameDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -355,7 +355,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             remove_OnGetSerieName(
-                IUiChartEvents_OnGetSerieNameEventHandler A_1)
+                IUiChartEvents_OnGetSerieNameEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -369,21 +369,21 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnGetSerieNameDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnGetSerieNameDelegate != null)
                             {
                                 // Each remove unadvises exactly one cookie, even if the same
                                 // handler was added more than once.
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnGetSerieNameDelegate.Equals(A_1) != false))
+                                if (eventSinkHelper.
+                                    m_OnGetSerieNameDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     if (count > 1)
                                     {
                                         break;
@@ -407,7 +407,7 @@ namespace Dorlalix.P5.Interop.Chart
         }
 
         public void
-            add_OnGetPointName(IUiChartEvents_OnGetPointNameEventHandler A_1)
+            add_OnGetPointName(IUiChartEvents_OnGetPointNameEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -416,15 +416,15 @@ namespace Dorlalix.P5.Interop.Chart
                 {
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                IUiChartEvents_SinkHelper eventSinkHelper;
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // Only the point-name field is set. Point-name and point-name-root handlers are
                 // tracked separately.
-                IUiChartEvents_SinkHelper.m_OnGetPointNameDelegate = A_1;
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                eventSinkHelper.m_OnGetPointNameDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -434,7 +434,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             remove_OnGetPointName(IUiChartEvents_OnGetPointNameEventHandler
-                A_1)
+                handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -448,19 +448,19 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnGetPointNameDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnGetPointNameDelegate != null)
                             {
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnGetPointNameDelegate.Equals(A_1) != false))
+                                if (eventSinkHelper.
+                                    m_OnGetPointNameDelegate.Equals(handler))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     if (count > 1)
                                     {
                                         break;
@@ -484,7 +484,7 @@ namespace Dorlalix.P5.Interop.Chart
         }
 
         public void
-            add_OnSetDataValue(IUiChartEvents_OnSetDataValueEventHandler A_1)
+            add_OnSetDataValue(IUiChartEvents_OnSetDataValueEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -493,15 +493,15 @@ namespace Dorlalix.P5.Interop.Chart
                 {
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                IUiChartEvents_SinkHelper eventSinkHelper;
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // Only the set-data-value field is set. This is the one event here whose name is a
                 // set rather than a get request.
-                IUiChartEvents_SinkHelper.m_OnSetDataValueDelegate = A_1;
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                eventSinkHelper.m_OnSetDataValueDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -511,7 +511,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             remove_OnSetDataValue(IUiChartEvents_OnSetDataValueEventHandler
-                A_1)
+                handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -525,21 +525,21 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnSetDataValueDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnSetDataValueDelegate != null)
                             {
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnSetDataValueDelegate.Equals(A_1) != false))
+                                if (eventSinkHelper.
+                                    m_OnSetDataValueDelegate.Equals(handler))
                                 {
                                     // As in every remove path, the sink leaves the list before
                                     // Unadvise is called.
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     if (count > 1)
                                     {
                                         break;
@@ -564,7 +564,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             add_OnGetPointNameRoot(
-                IUiChartEvents_OnGetPointNameRootEventHandler A_1)
+                IUiChartEvents_OnGetPointNameRootEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -573,14 +573,14 @@ namespace Dorlalix.P5.Interop.Chart
                 {
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                IUiChartEvents_SinkHelper eventSinkHelper;
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // Only the point-name-root field is set on this sink.
-                IUiChartEvents_SinkHelper.m_OnGetPointNameRootDelegate = A_1;
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                eventSinkHelper.m_OnGetPointNameRootDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -590,7 +590,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             remove_OnGetPointNameRoot(
-                IUiChartEvents_OnGetPointNameRootEventHandler A_1)
+                IUiChartEvents_OnGetPointNameRootEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -604,22 +604,22 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnGetPointNameRootDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnGetPointNameRootDelegate != null)
                             {
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnGetPointNameRootDelegate.Equals(A_1) !=
+                                if ((eventSinkHelper.
+                                    m_OnGetPointNameRootDelegate.Equals(handler) !=
                                     false))
                                 {
                                     // Removing a root handler never affects plain point-name
                                     // sinks, because matching uses this field only.
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     if (count > 1)
                                     {
                                         break;
@@ -644,7 +644,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             add_OnGetCategoryName(
-                IUiChartEvents_OnGetCategoryNameEventHandler A_1)
+                IUiChartEvents_OnGetCategoryNameEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -653,14 +653,14 @@ namespace Dorlalix.P5.Interop.Chart
                 {
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                IUiChartEvents_SinkHelper eventSinkHelper;
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // Only the category-name field is set on this sink.
-                IUiChartEvents_SinkHelper.m_OnGetCategoryNameDelegate = A_1;
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                eventSinkHelper.m_OnGetCategoryNameDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -670,7 +670,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             remove_OnGetCategoryName(
-                IUiChartEvents_OnGetCategoryNameEventHandler A_1)
+                IUiChartEvents_OnGetCategoryNameEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -684,20 +684,20 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnGetCategoryNameDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnGetCategoryNameDelegate != null)
                             {
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnGetCategoryNameDelegate.Equals(A_1) !=
+                                if ((eventSinkHelper.
+                                    m_OnGetCategoryNameDelegate.Equals(handler) !=
                                     false))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     // Sinks of other event kinds keep the connection point alive,
                                     // because the count covers all kinds.
                                     if (count > 1)
@@ -724,7 +724,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             add_OnGetCategoryFormat(
-                IUiChartEvents_OnGetCategoryFormatEventHandler A_1)
+                IUiChartEvents_OnGetCategoryFormatEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -733,14 +733,14 @@ namespace Dorlalix.P5.Interop.Chart
                 {
                     Init();
                 }
-                IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                IUiChartEvents_SinkHelper = new IUiChartEvents_SinkHelper();
+                IUiChartEvents_SinkHelper eventSinkHelper;
+                eventSinkHelper = new IUiChartEvents_SinkHelper();
                 int cookie;
-                m_ConnectionPoint.Advise(IUiChartEvents_SinkHelper, out cookie);
-                IUiChartEvents_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 // Only the category-format field is set on this sink.
-                IUiChartEvents_SinkHelper.m_OnGetCategoryFormatDelegate = A_1;
-                m_aEventSinkHelpers.Add(IUiChartEvents_SinkHelper);
+                eventSinkHelper.m_OnGetCategoryFormatDelegate = handler;
+                m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
             {
@@ -750,7 +750,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         public void
             remove_OnGetCategoryFormat(
-                IUiChartEvents_OnGetCategoryFormatEventHandler A_1)
+                IUiChartEvents_OnGetCategoryFormatEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -764,20 +764,20 @@ namespace Dorlalix.P5.Interop.Chart
                     {
                         do
                         {
-                            IUiChartEvents_SinkHelper IUiChartEvents_SinkHelper;
-                            IUiChartEvents_SinkHelper =
+                            IUiChartEvents_SinkHelper eventSinkHelper;
+                            eventSinkHelper =
                                 (IUiChartEvents_SinkHelper)
                                 m_aEventSinkHelpers[index];
-                            if ((IUiChartEvents_SinkHelper.
-                                m_OnGetCategoryFormatDelegate != null))
+                            if (eventSinkHelper.
+                                m_OnGetCategoryFormatDelegate != null)
                             {
-                                if ((IUiChartEvents_SinkHelper.
-                                    m_OnGetCategoryFormatDelegate.Equals(A_1) !=
+                                if ((eventSinkHelper.
+                                    m_OnGetCategoryFormatDelegate.Equals(handler) !=
                                     false))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(
-                                        IUiChartEvents_SinkHelper.m_dwCookie);
+                                        eventSinkHelper.m_dwCookie);
                                     if (count > 1)
                                     {
                                         break;
@@ -877,7 +877,7 @@ namespace Dorlalix.P5.Interop.Chart
             m_OnGetCategoryFormatDelegate = null;
         }
 
-        public void OnGetDataValue(object A_1, UiChartGetDataValueEventArgs A_2)
+        public void OnGetDataValue(object Sender, UiChartGetDataValueEventArgs Args)
         {
             // An event kind this sink was not created for finds a null field and returns without
             // effect. Only the matching sink on the connection point answers the request.
@@ -885,85 +885,85 @@ namespace Dorlalix.P5.Interop.Chart
             {
                 // Get requests pass their answer back through the event-args object that the
                 // handler fills in. A sink with no handler leaves the args untouched.
-                m_OnGetDataValueDelegate(A_1, A_2);
+                m_OnGetDataValueDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnGetLabelText(object A_1, UiChartGetTextEventArgs A_2)
+        public void OnGetLabelText(object Sender, UiChartGetTextEventArgs Args)
         {
             if (m_OnGetLabelTextDelegate != null)
             {
-                m_OnGetLabelTextDelegate(A_1, A_2);
+                m_OnGetLabelTextDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnGetToolTip(object A_1, UiChartGetTextEventArgs A_2)
+        public void OnGetToolTip(object Sender, UiChartGetTextEventArgs Args)
         {
             if (m_OnGetToolTipDelegate != null)
             {
-                m_OnGetToolTipDelegate(A_1, A_2);
+                m_OnGetToolTipDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnGetSerieName(object A_1, UiChartSerieNameEventArgs A_2)
+        public void OnGetSerieName(object Sender, UiChartSerieNameEventArgs Args)
         {
             if (m_OnGetSerieNameDelegate != null)
             {
-                m_OnGetSerieNameDelegate(A_1, A_2);
+                m_OnGetSerieNameDelegate(Sender, Args);
                 return;
             }
         }
 
-        public void OnGetPointName(object A_1, UiChartPointNameEventArgs A_2)
+        public void OnGetPointName(object Sender, UiChartPointNameEventArgs Args)
         {
             if (m_OnGetPointNameDelegate != null)
             {
-                m_OnGetPointNameDelegate(A_1, A_2);
+                m_OnGetPointNameDelegate(Sender, Args);
                 return;
             }
         }
 
         public void
-            OnSetDataValue(object A_1, UiChartSetDataValueEventArgs A_2)
+            OnSetDataValue(object Sender, UiChartSetDataValueEventArgs Args)
         {
             if (m_OnSetDataValueDelegate != null)
             {
                 // Exceptions thrown by the handler propagate back through the COM call to the
                 // chart.
-                m_OnSetDataValueDelegate(A_1, A_2);
+                m_OnSetDataValueDelegate(Sender, Args);
                 return;
             }
         }
 
         public void
-            OnGetPointNameRoot(object A_1, UiChartPointNameRootEventArgs A_2)
+            OnGetPointNameRoot(object Sender, UiChartPointNameRootEventArgs Args)
         {
             if (m_OnGetPointNameRootDelegate != null)
             {
-                m_OnGetPointNameRootDelegate(A_1, A_2);
+                m_OnGetPointNameRootDelegate(Sender, Args);
                 return;
             }
         }
 
         public void
-            OnGetCategoryName(object A_1, UiChartCategoryNameEventArgs A_2)
+            OnGetCategoryName(object Sender, UiChartCategoryNameEventArgs Args)
         {
             if (m_OnGetCategoryNameDelegate != null)
             {
-                m_OnGetCategoryNameDelegate(A_1, A_2);
+                m_OnGetCategoryNameDelegate(Sender, Args);
                 return;
             }
         }
 
         public void
-            OnGetCategoryFormat(object A_1, UiChartCategoryFormatEventArgs A_2)
+            OnGetCategoryFormat(object Sender, UiChartCategoryFormatEventArgs Args)
         {
             if (m_OnGetCategoryFormatDelegate != null)
             {
-                m_OnGetCategoryFormatDelegate(A_1, A_2);
+                m_OnGetCategoryFormatDelegate(Sender, Args);
                 return;
             }
         }
