@@ -22,7 +22,7 @@ namespace Dorlalix.P5.Interop.Chart {
 			IConnectionPoint pConnectionPoint = null;
 			Guid IID_IChart3DBoxEvents = typeof(IChart3DBoxEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref IID_IChart3DBoxEvents, out pConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_OnEnter(IChart3DBoxEvents_OnEnterEventHandler handler) {

@@ -30,12 +30,12 @@ namespace Dorlalix.P5.Interop.Chart {
 			IConnectionPoint pConnectionPoint = null;
 			// Interface identifier of the chart control's event source; FindConnectionPoint fails
 			// if it does not match the identifier the control exposes.
-			Guid IID_IChartBoxEvents = new Guid(new byte[] {0x33, 0x50, 0xe4, 0xac, 0xed, 0x23, 0x36, 0x40, 0x9f, 0xf0, 0x06, 0x4d, 0x45, 0x5e, 0xfe, 0x48});
+			Guid IID_IChartBoxEvents = typeof(IChartBoxEvents).GUID;
 			// The result is stored in a field only after the lookup returns. If
 			// FindConnectionPoint throws, m_ConnectionPoint stays null and the next add attempts
 			// the lookup again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref IID_IChartBoxEvents, out pConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			// Each entry is a sink registered separately with the control, and each holds exactly
 			// one handler. Order in the list follows subscription order.
 			m_aEventSinkHelpers = new ArrayList();

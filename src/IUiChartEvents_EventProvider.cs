@@ -51,7 +51,7 @@ namespace Dorlalix.P5.Interop.Chart
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
             // This is the interface id of IUiChartEvents. FindConnectionPoint fails if the
             // container has no connection point for that id.
-            Guid riid = new Guid("ace4502e-23ed-4036-9ff0-064d455efe48");
+            Guid riid = typeof(IUiChartEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref riid,
                 out
                     connectionPoint);
