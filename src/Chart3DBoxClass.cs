@@ -19,7 +19,7 @@ public interface Chart3DBox : IChart3DBox, IChart3DBoxEvents_Event { }
 /// </summary>
 [ComImport]
 [Guid("ACE46864-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 [ComSourceInterfaces("Dorlalix.P5.Interop.Chart.IChart3DBoxEvents\0\0")]
 public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
@@ -29,31 +29,31 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	/// same element shape.
 	/// </summary>
 	[DispId(105)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void Save([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(106)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void Load([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(107)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void AddChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(108)]
 	public virtual extern void RemoveChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(110)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void BindComponents([In][MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[return: MarshalAs(UnmanagedType.BStr)]
 	[DispId(111)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -63,57 +63,57 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	/// Binds a handler name and value to the event identified by its dispatch id. GetEvent (DispId 111)
 	/// reads the binding back by the same id.
 	/// </summary>
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(152)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void SetEvent([In] int EventDispId, [In][MarshalAs(UnmanagedType.BStr)] string EventName, [In][MarshalAs(UnmanagedType.BStr)] string EventValue);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(113)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern void ResolveNames([In][MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(114)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	public virtual extern IComponent ResolveName([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
 	[DispId(116)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern void AfterLoad();
 
 	/// <summary>
 	/// The flag chooses whether the component itself is freed along with its event connection
 	/// point.
 	/// </summary>
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(118)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void FreeConnectionPoint([In] bool DoFreeComponent);
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(151)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void BeforeLoad();
 
 	[DispId(153)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void SetParent([In][MarshalAs(UnmanagedType.Interface)] IControl Parent);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(154)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern void SaveChildList();
 
 	[DispId(155)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void AfterCreateForm();
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(156)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern bool CheckEventAvailable([In] int EventDispId);
@@ -121,7 +121,7 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	/// <summary>
 	/// Both flags are passed by reference, so the native side can change the caller's values.
 	/// </summary>
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(158)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void TestDefault([In][Out] ref bool Default, [In][Out] ref bool Cancel);
@@ -130,19 +130,19 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	/// Pairs with UnlockChildsUpdate (DispId 160). Every lock needs a matching unlock, or child updates
 	/// stay suspended.
 	/// </summary>
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(159)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void LockChildsUpdate();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(160)]
 	public virtual extern void UnlockChildsUpdate();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(161)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern void OnBeforeFree();
 
 	[DispId(222)]
@@ -168,26 +168,26 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	/// values to long before passing them.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	[DispId(226)]
 	public virtual extern int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 	[DispId(227)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	public virtual extern void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	[DispId(228)]
 	public virtual extern void InternalPreRecreateWindow();
 
 	[DispId(229)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	public virtual extern void InternalPostRecreateWindow();
 
-	[TypeLibFunc((short)65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	[DispId(230)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern bool WantProcessMouseMessage([In] int X, [In] int Y);
@@ -205,19 +205,19 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 
 	[DispId(251)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern void LockAlign([In] bool Value);
 
 	[DispId(253)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern tagRECT GetRect();
 
 	/// <summary>
 	/// Takes a raw pointer to a native message structure. The pointer must stay valid for the
 	/// length of the call.
 	/// </summary>
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(255)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern bool PreTranslateMessage([In] nint pMsg);
@@ -232,23 +232,23 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	/// painted rectangle.
 	/// </summary>
 	[DispId(259)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void PaintControl([In] nint Handle, [In] nint DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
 	[DispId(261)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern bool NetPreTranslateMessage([In] nint pMsg);
 
 	[DispId(262)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern void NetSubclassWindow([In] nint hWnd);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(264)]
-	[TypeLibFunc((short)65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	public virtual extern int OnWndMessage([In] nint hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
 	/// <summary>
@@ -259,10 +259,10 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	[SpecialName]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern IControl get_ControlByHandle([In] nint Handle);
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(268)]
 	[SpecialName]
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -273,7 +273,7 @@ public class Chart3DBoxClass : IChart3DBox, Chart3DBox, IChart3DBoxEvents_Event
 	/// </summary>
 	[DispId(610)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc((short)65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	public virtual extern void SeriesCallBack([MarshalAs(UnmanagedType.Interface)] Chart3DSeriesClickEventArgs Value);
 
 	public virtual extern event IChart3DBoxEvents_OnEnterEventHandler OnEnter;

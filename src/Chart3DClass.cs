@@ -15,7 +15,7 @@ public interface Chart3D : IScene3D { }
 /// </summary>
 [Guid("ACE46863-23ED-4036-9FF0-064D455EFE48")]
 [ClassInterface(ClassInterfaceType.None)]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ComImport]
 public class Chart3DClass : IScene3D, Chart3D
 {
@@ -34,32 +34,32 @@ public class Chart3DClass : IScene3D, Chart3D
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void EndUpdate();
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(160)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void Draw([In][MarshalAs(UnmanagedType.Interface)] GxGraphics Graphics, [In][MarshalAs(UnmanagedType.Interface)] GxRectF Rect);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(170)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern nint CreateWnd([In] nint ParentWnd, [In][MarshalAs(UnmanagedType.Interface)] GxRect Rect);
 
 	/// <summary>
 	/// Streams are converted through ForeIStreamMarshaler. LoadFromStream (DispId 190) expects what this
 	/// method writes.
 	/// </summary>
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(180)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void SaveToStream([In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ForeIStreamMarshaler))] Stream Value);
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(190)]
 	public virtual extern void LoadFromStream([In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ForeIStreamMarshaler))] Stream Value);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(220)]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	public virtual extern void InvalidateData();
 }

@@ -11,19 +11,19 @@ public interface Chart3DSerie : IScene3DSerie { }
 /// </summary>
 [Guid("ACE46878-23ED-4036-9FF0-064D455EFE48")]
 [ClassInterface(ClassInterfaceType.None)]
-[TypeLibType(514)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FRestricted)]
 [ComImport]
 public class Chart3DSerieClass : IScene3DSerie, Chart3DSerie
 {
 	/// <summary>
 	/// Sets the series type. Call UpdateData (DispId 340) after the data changes.
 	/// </summary>
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(330)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void InitTyped([ComAliasName("Dorlalix.P5.Interop.Chart.Scene3DSerieType")] Scene3DSerieType Value);
 
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(340)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void UpdateData();

@@ -10,7 +10,7 @@ public interface Chart3DSerieClickArg : IScene3DSeriesClickArgs { }
 /// Click details for a series. Point counts are looked up per series index.
 /// </summary>
 [ClassInterface(ClassInterfaceType.None)]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [Guid("ACE4687B-23ED-4036-9FF0-064D455EFE48")]
 [ComImport]
 public class Chart3DSerieClickArgClass : IScene3DSeriesClickArgs, Chart3DSerieClickArg

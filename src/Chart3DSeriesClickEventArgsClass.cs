@@ -10,7 +10,7 @@ public interface Chart3DSeriesClickEventArgs : IScene3DSeriesClickEventArgs { }
 /// <summary>
 /// Event args for a series click. They add a Points setter to the same count and name lookups.
 /// </summary>
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 [Guid("ACE4686C-23ED-4036-9FF0-064D455EFE48")]
 [ComImport]
@@ -31,7 +31,7 @@ public class Chart3DSeriesClickEventArgsClass : IScene3DSeriesClickEventArgs, Ch
 	/// A_2 is passed as a raw Array. Its element type and bounds are not checked here.
 	/// </summary>
 	[SpecialName]
-	[TypeLibFunc((short)1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[DispId(60)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void set_Points([In] int SerieIndex, [In] Array A_2);

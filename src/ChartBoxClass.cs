@@ -87,7 +87,7 @@ namespace Dorlalix.P5.Interop.Chart {
     /// Values run from cioaLeftmost = 0 to cioaVertcenter = 5 in declaration order; reordering
     /// silently swaps alignments on the native side.
     /// </summary>
-    [TypeLibType(512), Guid("ACE46891-23ED-4036-9FF0-064D455EFE48")]
+    [TypeLibType(TypeLibTypeFlags.FRestricted), Guid("ACE46891-23ED-4036-9FF0-064D455EFE48")]
     public enum ChartInternalObjectsAlign {
         cioaLeftmost,
         cioaRightmost,
@@ -116,27 +116,27 @@ namespace Dorlalix.P5.Interop.Chart {
     /// the type library exactly. The null-separated string lists the event source interface the
     /// runtime hooks up for IChartBoxEvents_Event.
     /// </summary>
-    [TypeLibType(2), Guid("ACE450B6-23ED-4036-9FF0-064D455EFE48"), ComSourceInterfaces("Dorlalix.P5.Interop.Chart.IChartBoxEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ACE450B6-23ED-4036-9FF0-064D455EFE48"), ComSourceInterfaces("Dorlalix.P5.Interop.Chart.IChartBoxEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ChartBoxClass : IChartBox, ChartBox, IChartBoxEvents_Event {
         /// <summary>
         /// The DispId values identify members for late-bound callers; changing one breaks dispatch
         /// by number even if the name is unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1), DispId(105)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(105)]
         public virtual extern void Save([In, MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [DispId(106), TypeLibFunc((short)1)]
+        [DispId(106), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Load([In, MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1), DispId(107)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(107)]
         public virtual extern void AddChild([In, MarshalAs(UnmanagedType.Interface)] IComponent Child);
-        [DispId(108), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1)]
+        [DispId(108), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void RemoveChild([In, MarshalAs(UnmanagedType.Interface)] IComponent Child);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1), DispId(110)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(110)]
         public virtual extern void BindComponents([In, MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
-        [DispId(111), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(111), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetEvent([In] int EventDispId);
         /// <summary>
@@ -144,12 +144,12 @@ namespace Dorlalix.P5.Interop.Chart {
         /// follow member order; edit them only against the type library.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1), DispId(152)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(152)]
         public virtual extern void SetEvent([In] int EventDispId, [In, MarshalAs(UnmanagedType.BStr)] string EventName, [In, MarshalAs(UnmanagedType.BStr)] string EventValue);
-        [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(113)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(113)]
         public virtual extern void ResolveNames([In, MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1), DispId(114)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(114)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IComponent ResolveName([In, MarshalAs(UnmanagedType.BStr)] string Name);
         /// <summary>
@@ -157,35 +157,35 @@ namespace Dorlalix.P5.Interop.Chart {
         /// responsible for invoking them in the order the component expects.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1), DispId(116)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(116)]
         public virtual extern void AfterLoad();
-        [DispId(118), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1)]
+        [DispId(118), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FreeConnectionPoint([In] bool DoFreeComponent);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(151), TypeLibFunc((short)1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(151), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void BeforeLoad();
-        [DispId(153), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(153), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetParent([In, MarshalAs(UnmanagedType.Interface)] IControl Parent);
-        [TypeLibFunc((short)1), DispId(154), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(154), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SaveChildList();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1), DispId(155)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(155)]
         public virtual extern void AfterCreateForm();
-        [TypeLibFunc((short)1), DispId(156), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(156), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool CheckEventAvailable([In] int EventDispId);
         /// <summary>
         /// Both flags are passed by reference, so the component reads the caller's values and may
         /// overwrite them; initialise both before the call.
         /// </summary>
-        [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(158)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(158)]
         public virtual extern void TestDefault([In, Out] ref bool Default, [In, Out] ref bool Cancel);
         /// <summary>
         /// Lock and unlock calls form a pair; a missing UnlockChildsUpdate leaves child updates
         /// locked on the native side.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(159), TypeLibFunc((short)1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(159), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LockChildsUpdate();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(160), TypeLibFunc((short)1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(160), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void UnlockChildsUpdate();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1), DispId(161)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(161)]
         public virtual extern void OnBeforeFree();
         [DispId(222), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void BringToFront();
@@ -201,15 +201,15 @@ namespace Dorlalix.P5.Interop.Chart {
         /// wParam and lParam are declared as 64-bit long regardless of process bitness, so callers
         /// pass the full value as is rather than a pointer-sized one.
         /// </summary>
-        [TypeLibFunc(65), DispId(226), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(226), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
-        [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(227)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(227)]
         public virtual extern void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
-        [DispId(228), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(65)]
+        [DispId(228), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void InternalPreRecreateWindow();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(65), DispId(229)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(229)]
         public virtual extern void InternalPostRecreateWindow();
-        [DispId(230), TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(230), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool WantProcessMouseMessage([In] int X, [In] int Y);
         /// <summary>
         /// The optional parameters default to false and to the zero value of DragDropFormat; C#
@@ -220,39 +220,39 @@ namespace Dorlalix.P5.Interop.Chart {
         public virtual extern void DoDragDrop([In, MarshalAs(UnmanagedType.Struct)] object Data, [In, ComAliasName("Dorlalix.P5.Interop.Forms.DragDropEffects")] DragDropEffects AllowedEffects, [In] bool Immediate = false, [In, ComAliasName("Dorlalix.P5.Interop.Forms.DragDropFormat")] DragDropFormat Format = default(DragDropFormat));
         [DispId(250), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetFocus();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(251), TypeLibFunc((short)1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(251), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LockAlign([In] bool Value);
         /// <summary>
         /// Returns the native rectangle struct by value, so the struct layout must match the native
         /// definition exactly.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(253), TypeLibFunc((short)1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(253), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern tagRECT GetRect();
         /// <summary>
         /// pMsg is a raw pointer passed through unchanged; the caller keeps the message memory
         /// valid for the duration of the call.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1), DispId(255)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(255)]
         public virtual extern bool PreTranslateMessage([In] IntPtr pMsg);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(258), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern GxImage GetImage();
-        [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(259)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(259)]
         public virtual extern void PaintControl([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
-        [DispId(261), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1)]
+        [DispId(261), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern bool NetPreTranslateMessage([In] IntPtr pMsg);
-        [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(262)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(262)]
         public virtual extern void NetSubclassWindow([In] IntPtr hWnd);
-        [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(264)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(264)]
         public virtual extern int OnWndMessage([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
         /// <summary>
         /// SpecialName marks this as the getter of an indexed property, which C# cannot declare
         /// directly, so it is exposed as a method taking the handle.
         /// </summary>
-        [SpecialName, TypeLibFunc((short)1), DispId(266), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(266), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IControl get_ControlByHandle([In] IntPtr Handle);
-        [SpecialName, TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(268)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(268)]
         public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
         public virtual extern event IChartBoxEvents_OnEnterEventHandler OnEnter;
@@ -282,7 +282,7 @@ namespace Dorlalix.P5.Interop.Chart {
     /// Implements IExporter both through public members and through explicit implementations; both
     /// sets route to the same COM object, so each pair must keep identical marshalling.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("ACE456E6-23ED-4036-9FF0-064D455EFE48"), TypeLibType(2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("ACE456E6-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class ChartExporterClass : IChartExporter, ChartExporter, IExporter {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(30)]
@@ -292,7 +292,7 @@ namespace Dorlalix.P5.Interop.Chart {
         /// assembly, at that version and key, must be loadable at run time or the call fails before
         /// reaching the component.
         /// </summary>
-        [TypeLibFunc((short)1), DispId(40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ExportToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream, [In, MarshalAs(UnmanagedType.BStr)] string FormatTag);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1050), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -302,20 +302,20 @@ namespace Dorlalix.P5.Interop.Chart {
         /// through the class type.
         /// </summary>
         extern IExportFormatList IExporter.Formats {
-            [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
 
         extern ExportFormat IExporter.DefaultFormat {
-            [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void IExporter.ExportToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.BStr)] string FormatTag);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         extern void IExporter.ExportToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream, [In, MarshalAs(UnmanagedType.BStr)] string FormatTag);
         /// <summary>
         /// The ComAliasName keeps the type library's CodePage name on the property, its getter
@@ -332,9 +332,9 @@ namespace Dorlalix.P5.Interop.Chart {
         }
 
         extern bool IExporter.ExportFromWeb {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)1)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In]
             set;
         }
@@ -349,10 +349,10 @@ namespace Dorlalix.P5.Interop.Chart {
         }
 
         extern IExporterWarningCallback IExporter.WarningCallback {
-            [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
-            [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
             set;
         }
@@ -366,9 +366,9 @@ namespace Dorlalix.P5.Interop.Chart {
     /// Legend shared by several charts: charts are attached with AddChart and detached with
     /// RemoveChart or Clear, and Draw renders into the given graphics and rectangle.
     /// </summary>
-    [Guid("ACE46894-23ED-4036-9FF0-064D455EFE48"), TypeLibType(2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("ACE46894-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class ChartExternLegendClass : IChartExternLegend, ChartExternLegend {
-        [DispId(10), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(10), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Draw([In, MarshalAs(UnmanagedType.Interface)] GxGraphics Graphics, [In, MarshalAs(UnmanagedType.Interface)] GxRectF Rect);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(20)]
         public virtual extern void AddChart([In, MarshalAs(UnmanagedType.Interface)] DxChart Value);
@@ -380,15 +380,15 @@ namespace Dorlalix.P5.Interop.Chart {
         /// Uses the same custom stream marshaler as the exporter, so the same assembly-loading
         /// requirement applies.
         /// </summary>
-        [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(290)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(290)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
-        [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(300)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(300)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Value);
         /// <summary>
         /// Separate from LoadFromStream, so a caller restoring a legend from a stream calls
         /// DoAfterLoad itself once loading is done.
         /// </summary>
-        [TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(310)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(310)]
         public virtual extern void DoAfterLoad();
     }
 }

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// Dispatch-based interface (TypeLibType 0x1040). The DispIds below must match the COM type
     /// library, because callers bind by these numbers.
     /// </summary>
-    [Guid("ACE46811-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("ACE46811-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartAbstractItem
     {
         [DispId(0x186a0)]

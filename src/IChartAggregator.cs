@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// IUnknown-only interface (InterfaceType 1), so its methods are called through the vtable in
     /// declaration order. Reordering them breaks binding.
     /// </summary>
-    [Guid("ACE4686E-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType((short) 0x200), InterfaceType((short) 1)]
+    [Guid("ACE4686E-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FRestricted), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IChartAggregator
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

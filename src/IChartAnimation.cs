@@ -8,11 +8,11 @@ namespace Dorlalix.P5.Interop.Chart
     /// One animation entry. AppliesTo and Index have setters hidden from the type library
     /// (TypeLibFunc 1), so script clients do not see them.
     /// </summary>
-    [Guid("ACE46896-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("ACE46896-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartAnimation
     {
         [DispId(10)]
-        ChartAnimationObject AppliesTo { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)] set; }
+        ChartAnimationObject AppliesTo { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] set; }
 
         [DispId(20)]
         ChartAnimationType AnimationType { [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] set; }
@@ -30,6 +30,6 @@ namespace Dorlalix.P5.Interop.Chart
         /// Position of this animation among the entries for the same AppliesTo object.
         /// </summary>
         [DispId(50)]
-        int Index { [DispId(50), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(50), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)] set; }
+        int Index { [DispId(50), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(50), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] set; }
     }
 }

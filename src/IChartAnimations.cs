@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// <summary>
     /// Animation collection, which can be loaded and saved as XML through XmlSource.
     /// </summary>
-    [Guid("ACE46895-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("ACE46895-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartAnimations
     {
         [DispId(10)]

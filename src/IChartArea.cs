@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// Inherits IChartCommonItem, but redeclares Chart, Selected and Contains with the same DispIds
     /// as IChartAbstractItem. These slots must stay first and keep their numbers.
     /// </summary>
-    [ComImport, Guid("ACE46818-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE46818-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartArea : IChartCommonItem
     {
         [DispId(0x186a0)]
@@ -55,6 +55,6 @@ namespace Dorlalix.P5.Interop.Chart
         bool DisplayBorder { [DispId(0x2730), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x2730), MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
-    [ComImport, Guid("ACE4F00A-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE4F00A-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartCommonItem { }
 }

@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Chart {
     /// </summary>
     [ComImport()]
     [Guid("ACE46819-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartAxis : IChartAbstractItem {
         
         /// <summary>
@@ -424,11 +424,11 @@ namespace Dorlalix.P5.Interop.Chart {
         [DispId(200039)]
         System.IntPtr InternalObject {
             [DispId(200039)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(200039)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
             set;
@@ -582,6 +582,6 @@ namespace Dorlalix.P5.Interop.Chart {
         }
     }
 
-    [ComImport, Guid("ACE4F00C-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE4F00C-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartCaption { }
 }

@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Chart {
     /// </summary>
     [ComImport()]
     [Guid("ACE46881-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartAxisLevelLine {
         
         /// <summary>

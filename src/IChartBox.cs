@@ -15,7 +15,7 @@ namespace Dorlalix.P5.Interop.Chart
 /// </summary>
 [ComImport]
 [Guid("ACE46880-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface IChartAxisLevelLines
 {
   /// <summary>
@@ -53,7 +53,7 @@ public interface IChartAxisLevelLines
 /// property across two dispatch members.
 /// </summary>
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE4681E-23ED-4036-9FF0-064D455EFE48")]
 public interface IChartBackgroundInfo
 {
@@ -158,18 +158,18 @@ public interface IChartBackgroundInfo
   }
 
   /// <summary>
-  /// TypeLibFunc(1) marks the member restricted. The raw pointer is not meant for scripting
+  /// TypeLibFunc(TypeLibFuncFlags.FRestricted) marks the member restricted. The raw pointer is not meant for scripting
   /// clients, and nothing here manages what it points to.
   /// </summary>
   [DispId(280)]
   IntPtr InternalObject {
     [DispId(280)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     get;
     [param: In]
     [DispId(280)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     set;
   }
@@ -180,7 +180,7 @@ public interface IChartBackgroundInfo
 /// keep both DispIds and declaration order intact.
 /// </summary>
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE4502C-23ED-4036-9FF0-064D455EFE48")]
 public interface IChartBox : IControl
 {
@@ -190,26 +190,26 @@ public interface IChartBox : IControl
   /// </summary>
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(105)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   void Save([In] [MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
   [DispId(106)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void Load([In] [MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(107)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void AddChild([In] [MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
   [DispId(108)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void RemoveChild([In] [MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(110)]
   void BindComponents([In] [MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
 
@@ -217,60 +217,60 @@ public interface IChartBox : IControl
   /// GetEvent and SetEvent identify an event by its dispatch id. CheckEventAvailable takes the same
   /// id, so callers can test an event before binding to it.
   /// </summary>
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(111)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [return: MarshalAs(UnmanagedType.BStr)]
   string GetEvent([In] int EventDispId);
 
   [DispId(152)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void SetEvent([In] int EventDispId, [In] [MarshalAs(UnmanagedType.BStr)] string EventName, [In] [MarshalAs(UnmanagedType.BStr)] string EventValue);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(113)]
   void ResolveNames([In] [MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(114)]
   [return: MarshalAs(UnmanagedType.Interface)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   IComponent ResolveName([In] [MarshalAs(UnmanagedType.BStr)] string Name);
 
   [DispId(116)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void AfterLoad();
 
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(118)]
   void FreeConnectionPoint([In] bool DoFreeComponent);
 
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(151)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void BeforeLoad();
 
   [DispId(153)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   void SetParent([In] [MarshalAs(UnmanagedType.Interface)] IControl Parent);
 
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(154)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void SaveChildList();
 
   [DispId(155)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   void AfterCreateForm();
 
   [DispId(156)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   bool CheckEventAvailable([In] int EventDispId);
 
@@ -278,7 +278,7 @@ public interface IChartBox : IControl
   /// Both flags are passed by reference. The component may read the incoming values and overwrite
   /// them, so callers must read them back after the call.
   /// </summary>
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(158)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void TestDefault([In] [Out] ref bool Default, [In] [Out] ref bool Cancel);
@@ -288,17 +288,17 @@ public interface IChartBox : IControl
   /// child changes.
   /// </summary>
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(159)]
   void LockChildsUpdate();
 
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(160)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void UnlockChildsUpdate();
 
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [DispId(161)]
   void OnBeforeFree();
 
@@ -321,31 +321,31 @@ public interface IChartBox : IControl
   IPoint ScreenToClient([In] int X, [In] int Y);
 
   /// <summary>
-  /// TypeLibFunc(65) marks these members both restricted and hidden. wParam and lParam are declared
+  /// TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden) marks these members both restricted and hidden. wParam and lParam are declared
   /// as 64-bit long whatever the process bitness. A 32-bit value widens to 64 bits and keeps its
   /// meaning, for example 5 becomes 5L.
   /// </summary>
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(65)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   [DispId(226)]
   int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
-  [TypeLibFunc(65)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(227)]
   void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
   [DispId(228)]
-  [TypeLibFunc(65)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void InternalPreRecreateWindow();
 
-  [TypeLibFunc(65)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(229)]
   void InternalPostRecreateWindow();
 
-  [TypeLibFunc(65)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   [DispId(230)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   bool WantProcessMouseMessage([In] int X, [In] int Y);
@@ -363,18 +363,18 @@ public interface IChartBox : IControl
   void SetFocus();
 
   [DispId(251)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void LockAlign([In] bool Value);
 
   [DispId(253)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   tagRECT GetRect();
 
   [DispId(255)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   bool PreTranslateMessage([In] IntPtr pMsg);
 
   [DispId(258)]
@@ -383,22 +383,22 @@ public interface IChartBox : IControl
   GxImage GetImage();
 
   [DispId(259)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void PaintControl([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(261)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   bool NetPreTranslateMessage([In] IntPtr pMsg);
 
   [DispId(262)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   void NetSubclassWindow([In] IntPtr hWnd);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(65)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   [DispId(264)]
   int OnWndMessage([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
@@ -409,14 +409,14 @@ public interface IChartBox : IControl
   /// </summary>
   [DispId(266)]
   [MethodImpl(MethodImplOptions.InternalCall)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [return: MarshalAs(UnmanagedType.Interface)]
   [SpecialName]
   IControl get_ControlByHandle([In] IntPtr Handle);
 
   [SpecialName]
   [DispId(268)]
-  [TypeLibFunc(1)]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
   [MethodImpl(MethodImplOptions.InternalCall)]
   bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 }

@@ -163,7 +163,7 @@ public interface IChartBoxEvents : IControlEvents
 /// </summary>
 [ComImport]
 [Guid("ACE4F012-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface ChartSerieClickEventArgs
 {
 }

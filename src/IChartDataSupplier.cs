@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Chart
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE4681B-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IChartCorridor
 	{
 		[global::System.Runtime.InteropServices.DispId(10)]
@@ -71,7 +71,7 @@ namespace Dorlalix.P5.Interop.Chart
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE4681D-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IChartCorridors : global::System.Collections.IEnumerable
 	{
 		/// <summary>
@@ -125,7 +125,7 @@ namespace Dorlalix.P5.Interop.Chart
 		/// TypeLibFunc 1 marks it restricted, hiding it from scripting type browsers.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.InteropServices.DispId(-4)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f" +
 			"11d50a3a")]
@@ -134,7 +134,7 @@ namespace Dorlalix.P5.Interop.Chart
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE46825-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IChartDataSupplier
 	{
 		[global::System.Runtime.InteropServices.DispId(10)]
@@ -204,7 +204,7 @@ namespace Dorlalix.P5.Interop.Chart
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE46826-23ED-4036-9FF0-064D455EFE48")]
 	[global::System.Runtime.InteropServices.ComConversionLoss()]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IChartDataSupplier2 : global::Dorlalix.P5.Interop.Chart.IChartDataSupplier
 	{
 		[global::System.Runtime.InteropServices.DispId(10)]
@@ -308,8 +308,8 @@ namespace Dorlalix.P5.Interop.Chart
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE46827-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.InterfaceType(1)]
-	[global::System.Runtime.InteropServices.TypeLibType(512)]
+	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
 	public interface IChartDataSupplierEx
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -325,7 +325,7 @@ namespace Dorlalix.P5.Interop.Chart
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE45608-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IChartExporter : global::Dorlalix.P5.Interop.Drawing.IExporter
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -341,7 +341,7 @@ namespace Dorlalix.P5.Interop.Chart
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(40)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		void ExportToStream([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=" +
 			"5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] global::System.IO.Stream Stream, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FormatTag);
 
@@ -357,7 +357,7 @@ namespace Dorlalix.P5.Interop.Chart
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE4688D-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IChartExternLegend
 	{
 		/// <summary>
@@ -365,7 +365,7 @@ namespace Dorlalix.P5.Interop.Chart
 		/// passed as interface pointers, not as value structs.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.InteropServices.DispId(10)]
 		void Draw([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dorlalix.P5.Interop.Drawing.GxGraphics Graphics, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dorlalix.P5.Interop.Drawing.GxRectF Rect);
 
@@ -390,7 +390,7 @@ namespace Dorlalix.P5.Interop.Chart
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(290)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		void LoadFromStream([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=" +
 			"5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] global::System.IO.Stream Value);
 
@@ -400,7 +400,7 @@ namespace Dorlalix.P5.Interop.Chart
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(300)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		void SaveToStream([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=" +
 			"5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] global::System.IO.Stream Value);
 
@@ -409,14 +409,14 @@ namespace Dorlalix.P5.Interop.Chart
 		/// list fixes its vtable slot.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.InteropServices.DispId(310)]
 		void DoAfterLoad();
 	}
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE4688F-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IChartExternLegendItem
 	{
 		[global::System.Runtime.InteropServices.DispId(10)]
@@ -445,7 +445,7 @@ namespace Dorlalix.P5.Interop.Chart
 
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("ACE4688E-23ED-4036-9FF0-064D455EFE48")]
-	[global::System.Runtime.InteropServices.TypeLibType(4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IChartExternLegendItems
 	{
 		[global::System.Runtime.InteropServices.DispId(10)]
@@ -498,7 +498,7 @@ namespace Dorlalix.P5.Interop.Chart
 		nint InternalObject
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(1)]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(150)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// library.
 /// </summary>
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE46816-23ED-4036-9FF0-064D455EFE48")]
 public interface IChartLegend : IChartPlacedItem
 {
@@ -299,12 +299,12 @@ public interface IChartLegend : IChartPlacedItem
 	nint InternalObject
 	{
 		[DispId(4099)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		get;
 		[DispId(4099)]
 		[param: In]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		set;
 	}

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// by other interfaces without clashing.
 /// </summary>
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE46823-23ED-4036-9FF0-064D455EFE48")]
 public interface IChartMarker
 {
@@ -119,12 +119,12 @@ public interface IChartMarker
 	nint InternalObject
 	{
 		[DispId(80)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		get;
 		[DispId(80)]
 		[param: In]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		set;
 	}

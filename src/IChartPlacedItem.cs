@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// IChartCommonItem members so their vtable slots come first.
 /// </summary>
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE46813-23ED-4036-9FF0-064D455EFE48")]
 public interface IChartPlacedItem : IChartCommonItem
 {

@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Chart {
     /// InterfaceType 1 is IUnknown-only, so calls bind through this vtable order; members must stay
     /// in declared order or every later call reaches the wrong native slot.
     /// </summary>
-    [ComImport, Guid("ACE46885-23ED-4036-9FF0-064D455EFE48"), InterfaceType((short)1), TypeLibType((short)0x0100)]
+    [ComImport, Guid("ACE46885-23ED-4036-9FF0-064D455EFE48"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IChartPointNameNode
     {
         [DispId(10)]

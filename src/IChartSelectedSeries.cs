@@ -52,7 +52,7 @@ namespace Dorlalix.P5.Interop.Chart {
         /// IEnumerator so foreach works. The new modifier hides IEnumerable.GetEnumerator so this
         /// COM slot is used.
         /// </summary>
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return:

@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// COM collection of trend lines; the member order and DispIds must match the type library,
     /// because the runtime binds calls by vtable slot and reordering breaks the binding.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("ACE46837-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE46837-23ED-4036-9FF0-064D455EFE48")]
     public interface IChartTrendLines : IEnumerable
     {
         [DispId(0)]
@@ -21,7 +21,7 @@ namespace Dorlalix.P5.Interop.Chart
         /// DispId -4 is the standard enumerator id, and the custom marshaler wraps the native
         /// enumerator so foreach works over this collection.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
@@ -39,9 +39,9 @@ namespace Dorlalix.P5.Interop.Chart
         /// not be freed or kept past the owner's life.
         /// </summary>
         [DispId(99)]
-        IntPtr InternalObject { [DispId(99), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(99), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        IntPtr InternalObject { [DispId(99), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(99), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
 
-    [ComImport, Guid("ACE4F00B-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE4F00B-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IChartTrendLine { }
 }

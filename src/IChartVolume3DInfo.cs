@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// Depth and lighting settings for the 3D volume view; the interface layout is fixed by the
     /// type library.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("ACE46821-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE46821-23ED-4036-9FF0-064D455EFE48")]
     public interface IChartVolume3DInfo
     {
         [DispId(10)]

@@ -7,13 +7,13 @@ namespace Dorlalix.P5.Interop.Chart
     /// <summary>
     /// Read-only window state exposed by the native chart.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("ACE4686D-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE4686D-23ED-4036-9FF0-064D455EFE48")]
     public interface IChartWindowState
     {
         /// <summary>
         /// Hidden from browsers by TypeLibFunc; it can only be read through this interface.
         /// </summary>
         [DispId(10)]
-        bool IsLockedByMQ { [DispId(10), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)] get; }
+        bool IsLockedByMQ { [DispId(10), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
     }
 }

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// <summary>
     /// Callback is IUnknown-based, so the host implements it with early binding and no IDispatch.
     /// </summary>
-    [ComImport, Guid("ACE456EC-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("ACE456EC-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IExportExpressChartCallback
     {
         /// <summary>

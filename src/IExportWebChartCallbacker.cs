@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// <summary>
     /// IUnknown callback for web export; the host supplies the chart link.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("ACE456EB-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("ACE456EB-23ED-4036-9FF0-064D455EFE48")]
     public interface IExportWebChartCallbacker
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// Outgoing notification sink marked as an IUnknown interface; the host implements it to get
     /// series clicks.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("ACE46879-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x200)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("ACE46879-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FRestricted)]
     public interface IScene3DAggregator
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// <summary>
     /// Scene caption text together with its style object.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("ACE46882-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("ACE46882-23ED-4036-9FF0-064D455EFE48")]
     public interface IScene3DCaption
     {
         [DispId(100)]

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// One convex-hull primitive; it extends IScene3DPrimitive, so base members come first in the
     /// vtable.
     /// </summary>
-    [ComImport, Guid("ACE46866-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE46866-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DConvexHull : IScene3DPrimitive
     {
         [DispId(100)]
@@ -18,7 +18,7 @@ namespace Dorlalix.P5.Interop.Chart
         /// Despite the name this is a bool switch, not an alpha amount.
         /// </summary>
         [DispId(110)]
-        bool Opacity { [DispId(110), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)] get; [DispId(110), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)] [param: In] set; }
+        bool Opacity { [DispId(110), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; [DispId(110), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [param: In] set; }
         [DispId(120)]
         bool Visible { [DispId(120), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(120), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         /// <summary>
@@ -27,7 +27,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(130)]
         int BitmapIndex { [DispId(130), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(130), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(140)]
-        bool Textured { [TypeLibFunc((short) 1), DispId(140), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short) 1), DispId(140), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        bool Textured { [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(140), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(140), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(150)]
         bool Selected { [DispId(150), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(150), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         /// <summary>
@@ -50,7 +50,7 @@ namespace Dorlalix.P5.Interop.Chart
         /// <summary>
         /// Pushes new data from a supplier into the hull; the member is hidden in the type library.
         /// </summary>
-        [DispId(370), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(370), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void UpdateData([In, MarshalAs(UnmanagedType.Interface)] IScene3DDataSupplier Value);
     }
 }

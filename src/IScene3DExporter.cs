@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Chart {
 	/// </summary>
 	[global::System.Runtime.InteropServices.Guid("ACE45609-23ED-4036-9FF0-064D455EFE48")]
 	[global::System.Runtime.InteropServices.ComImport()]
-	[global::System.Runtime.InteropServices.TypeLibType(((global::System.Int16)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IScene3DExporter : global::Dorlalix.P5.Interop.Drawing.IExporter {
 		
 		#region Methods
@@ -34,7 +34,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(40)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		void ExportToStream(
 			[global::System.Runtime.InteropServices.In()]
 			[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Ve" +

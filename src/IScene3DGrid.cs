@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Chart {
 	/// </summary>
 	[global::System.Runtime.InteropServices.Guid("ACE4685C-23ED-4036-9FF0-064D455EFE48")]
 	[global::System.Runtime.InteropServices.ComImport()]
-	[global::System.Runtime.InteropServices.TypeLibType(((global::System.Int16)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IScene3DGrid : global::Dorlalix.P5.Interop.Chart.IScene3DPrimitive {
 		
 		#region Properties
@@ -36,11 +36,11 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(110)]
 		bool Opacity {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(110)]
 			get;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(110)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;
@@ -83,11 +83,11 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(140)]
 		bool Textured {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(140)]
 			get;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(140)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;

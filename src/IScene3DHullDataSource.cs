@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Chart {
 	/// </summary>
 	[global::System.Runtime.InteropServices.Guid("ACE4686A-23ED-4036-9FF0-064D455EFE48")]
 	[global::System.Runtime.InteropServices.ComImport()]
-	[global::System.Runtime.InteropServices.TypeLibType(((global::System.Int16)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IScene3DHullDataSource {
 		
 		#region Properties
@@ -19,7 +19,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(100)]
 		global::Dorlalix.P5.Interop.Chart.IScene3DCoordinates Coordinates {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(100)]
 			[param: global::System.Runtime.InteropServices.In()]
 			[param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]

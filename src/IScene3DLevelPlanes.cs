@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Chart {
 	/// </summary>
 	[global::System.Runtime.InteropServices.Guid("ACE46850-23ED-4036-9FF0-064D455EFE48")]
 	[global::System.Runtime.InteropServices.ComImport()]
-	[global::System.Runtime.InteropServices.TypeLibType(((global::System.Int16)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IScene3DLevelPlanes {
 		
 		#region Properties

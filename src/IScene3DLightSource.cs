@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Chart {
 	/// </summary>
 	[global::System.Runtime.InteropServices.Guid("ACE4684A-23ED-4036-9FF0-064D455EFE48")]
 	[global::System.Runtime.InteropServices.ComImport()]
-	[global::System.Runtime.InteropServices.TypeLibType(((global::System.Int16)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IScene3DLightSource {
 		
 		#region Properties
@@ -17,11 +17,11 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(100)]
 		bool TurnedOn {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(100)]
 			get;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(100)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;
@@ -35,11 +35,11 @@ namespace Dorlalix.P5.Interop.Chart {
 		global::Dorlalix.P5.Interop.Chart.Scene3DLightType Type {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[return: global::System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.Chart.Scene3DLightType")]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(110)]
 			get;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(110)]
 			[param: global::System.Runtime.InteropServices.In()]
 			[param: global::System.Runtime.InteropServices.ComAliasName("Dorlalix.P5.Interop.Chart.Scene3DLightType")]
@@ -53,7 +53,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(150)]
 		double ConstantAttenuation {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(150)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;
@@ -65,7 +65,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(160)]
 		double LinearAttenuation {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(160)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;
@@ -77,7 +77,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(170)]
 		double QuadraticAttenuation {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(170)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;
@@ -89,7 +89,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(200)]
 		double Exponent {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(200)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;
@@ -107,7 +107,7 @@ namespace Dorlalix.P5.Interop.Chart {
 			[global::System.Runtime.InteropServices.In()]
 			double y] {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(120)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;
@@ -124,7 +124,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
 		[global::System.Runtime.InteropServices.DispId(130)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		void set_Direction(
 			[global::System.Runtime.InteropServices.In()]
 			double x, 
@@ -139,7 +139,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
-		[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[global::System.Runtime.InteropServices.DispId(180)]
 		void set_AmbientLightColor(
 			[global::System.Runtime.InteropServices.In()]
@@ -157,7 +157,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
 		[global::System.Runtime.InteropServices.DispId(190)]
-		[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+		[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		void set_DiffuseLightColor(
 			[global::System.Runtime.InteropServices.In()]
 			double A, 
@@ -174,7 +174,7 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(140)]
 		double Cutoff {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(140)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;

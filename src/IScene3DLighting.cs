@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Chart {
 	/// </summary>
 	[global::System.Runtime.InteropServices.Guid("ACE46849-23ED-4036-9FF0-064D455EFE48")]
 	[global::System.Runtime.InteropServices.ComImport()]
-	[global::System.Runtime.InteropServices.TypeLibType(((global::System.Int16)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 	public interface IScene3DLighting {
 		
 		#region Properties
@@ -46,11 +46,11 @@ namespace Dorlalix.P5.Interop.Chart {
 		[global::System.Runtime.InteropServices.DispId(120)]
 		int Count {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(120)]
 			get;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[global::System.Runtime.InteropServices.DispId(120)]
 			[param: global::System.Runtime.InteropServices.In()]
 			set;
@@ -64,7 +64,7 @@ namespace Dorlalix.P5.Interop.Chart {
 			[global::System.Runtime.InteropServices.In()]
 			int Index] {
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-			[global::System.Runtime.InteropServices.TypeLibFunc(((global::System.Int16)(1)))]
+			[global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 			[global::System.Runtime.InteropServices.DispId(0)]
 			get;

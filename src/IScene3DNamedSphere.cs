@@ -13,7 +13,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// </summary>
     [ComImport()]
     [Guid("ACE4685F-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DNamedSphere : IScene3DSphere
     {    
         /// <summary>
@@ -44,11 +44,11 @@ namespace Dorlalix.P5.Interop.Chart
             // TypeLibFunc 1 is the restricted flag. Clients that honour type-library flags, such
             // as script hosts, hide this accessor, but managed code can still call it through the
             // vtable.
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(110)]
             get;
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(110)]
             [param: In()]
@@ -82,11 +82,11 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(140)]
         bool Textured
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(140)]
             get;
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(140)]
             [param: In()]
@@ -177,7 +177,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(350)]
         IScene3DCoordinates Coordinates
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(350)]
             [param: In()]

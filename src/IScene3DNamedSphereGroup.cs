@@ -13,7 +13,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// </summary>
     [ComImport()]
     [Guid("ACE4685E-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DNamedSphereGroup : IScene3DPrimitive
     {    
         /// <summary>
@@ -40,11 +40,11 @@ namespace Dorlalix.P5.Interop.Chart
         {
             // Restricted accessor: hidden from clients that honour type-library flags, but still
             // reachable from managed code.
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(110)]
             get;
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(110)]
             [param: In()]
@@ -78,11 +78,11 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(140)]
         bool Textured
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(140)]
             get;
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(140)]
             [param: In()]
@@ -179,7 +179,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(350)]
         IScene3DCoordinates Coordinates
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(350)]
             [param: In()]
@@ -222,7 +222,7 @@ namespace Dorlalix.P5.Interop.Chart
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(380)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void UpdateData([In()] [MarshalAs(UnmanagedType.Interface)] IScene3DDataSupplier Value);
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// This collection does not derive from IScene3DPrimitive, so its own members start at DispId
     /// 100 with no repeated base block.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE46852-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IScene3DNamedSphereGroups
@@ -19,7 +19,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(100)]
         IScene3DCoordinates Coordinates
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(100)]
             [param: In()]
@@ -55,7 +55,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(130)]
         int this[[In()] [MarshalAs(UnmanagedType.Interface)] Chart3DSerie Serie]
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(130)]
             get; 

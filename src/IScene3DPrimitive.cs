@@ -13,7 +13,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// </summary>
     [ComImport()]
     [Guid("ACE46855-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DPrimitive
     {    
         /// <summary>
@@ -42,11 +42,11 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(110)]
         bool Opacity
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(110)]
             get;
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(110)]
             [param: In()]
@@ -80,11 +80,11 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(140)]
         bool Textured
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(140)]
             get;
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(140)]
             [param: In()]

@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// </summary>
     [ComImport()]
     [Guid("ACE46848-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DProjection
     {
 
@@ -46,7 +46,7 @@ namespace Dorlalix.P5.Interop.Chart
         {
             [DispId(110)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In()]
             set;
         }
@@ -56,7 +56,7 @@ namespace Dorlalix.P5.Interop.Chart
         {
             [DispId(120)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In()]
             set;
         }
@@ -66,7 +66,7 @@ namespace Dorlalix.P5.Interop.Chart
         {
             [DispId(130)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In()]
             set;
         }
@@ -76,7 +76,7 @@ namespace Dorlalix.P5.Interop.Chart
         /// cannot express as a property. Its slot sits after AspectRatio, so it must stay last.
         /// </summary>
         [DispId(140)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]
         void set_ZPlanes([In()] double ZNear, [In()] double A_2);
@@ -87,7 +87,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// the base ones with the same DispIds for C# callers.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE46876-23ED-4036-9FF0-064D455EFE48")]
     public interface IScene3DRadiusDataSupplier : Dorlalix.P5.Interop.Chart.IScene3DDataSupplier
     {
@@ -119,7 +119,7 @@ namespace Dorlalix.P5.Interop.Chart
 
     [ComImport()]
     [Guid("ACE46874-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DSerie
     {
 
@@ -127,19 +127,19 @@ namespace Dorlalix.P5.Interop.Chart
         /// Restricted members (TypeLibFunc 1) are still callable from .NET. The flag only hides
         /// them from typelib browsers and late-bound tooling.
         /// </summary>
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(330)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void InitTyped([ComAliasName("Dorlalix.P5.Interop.Chart.Scene3DSerieType")] Dorlalix.P5.Interop.Chart.Scene3DSerieType Value);
 
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(340)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void UpdateData();
     }
 
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE46873-23ED-4036-9FF0-064D455EFE48")]
     public interface IScene3DSeries
     {
@@ -184,17 +184,17 @@ namespace Dorlalix.P5.Interop.Chart
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(170)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void InsertSerie([In(), MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Chart.Chart3DSerie Serie);
 
         [DispId(180)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemoveSerie([In(), MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Chart.Chart3DSerie Serie);
 
         [DispId(190)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void UpdateData();
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace Dorlalix.P5.Interop.Chart
     }
 
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE4687A-23ED-4036-9FF0-064D455EFE48")]
     public interface IScene3DSeriesClickArgs
     {
@@ -242,7 +242,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// IEventArgs. It repeats DispIds 30 and 40 from IScene3DSeriesClickArgs without inheriting
     /// from it, so the two interfaces are not interchangeable through a cast.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE4686B-23ED-4036-9FF0-064D455EFE48")]
     [ComImport()]
     public interface IScene3DSeriesClickEventArgs : Dorlalix.P5.Interop.Forms.IEventArgs
@@ -265,13 +265,13 @@ namespace Dorlalix.P5.Interop.Chart
         /// </summary>
         [DispId(60)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [SpecialName()]
         void set_Points([In()] int SerieIndex, [In()] System.Array A_2);
     }
 
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE46857-23ED-4036-9FF0-064D455EFE48")]
     public interface IScene3DSphere : Dorlalix.P5.Interop.Chart.IScene3DPrimitive
     {
@@ -297,13 +297,13 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(110)]
         bool Opacity
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(110)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(110)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In()]
             set;
         }
@@ -335,11 +335,11 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(140)]
         bool Textured
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(140)]
             get;
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(140)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
@@ -428,7 +428,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(350)]
         Dorlalix.P5.Interop.Chart.IScene3DCoordinates Coordinates
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(350)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In()]
@@ -438,7 +438,7 @@ namespace Dorlalix.P5.Interop.Chart
     }
 
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE46851-23ED-4036-9FF0-064D455EFE48")]
     public interface IScene3DSpheres
     {
@@ -446,7 +446,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(100)]
         Dorlalix.P5.Interop.Chart.IScene3DCoordinates Coordinates
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.Interface)]
             [DispId(100)]
@@ -480,7 +480,7 @@ namespace Dorlalix.P5.Interop.Chart
         /// </summary>
         [DispId(130)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void UpdateData([In(), MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Chart.IScene3DDataSupplier Value);
 
         [DispId(0)]
@@ -498,7 +498,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// The two are separate interfaces even where their members match.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("ACE4685D-23ED-4036-9FF0-064D455EFE48")]
     public interface IScene3DSurface : Dorlalix.P5.Interop.Chart.IScene3DPrimitive
     {
@@ -521,10 +521,10 @@ namespace Dorlalix.P5.Interop.Chart
         bool Opacity
         {
             [DispId(110)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In()]
             [DispId(110)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -559,12 +559,12 @@ namespace Dorlalix.P5.Interop.Chart
         bool Textured
         {
             [DispId(140)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(140)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In()]
             set;
         }
@@ -605,7 +605,7 @@ namespace Dorlalix.P5.Interop.Chart
 
         [DispId(320)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void UpdateData([In(), MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Chart.IScene3DDataSupplier Value);
     }
 
@@ -615,7 +615,7 @@ namespace Dorlalix.P5.Interop.Chart
     /// </summary>
     [ComImport()]
     [Guid("ACE4684F-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DSurfaces
     {
 
@@ -623,7 +623,7 @@ namespace Dorlalix.P5.Interop.Chart
         Dorlalix.P5.Interop.Chart.IScene3DCoordinates Coordinates
         {
             [param: MarshalAs(UnmanagedType.Interface)]
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(100)]
             [param: In()]
@@ -654,7 +654,7 @@ namespace Dorlalix.P5.Interop.Chart
         [DispId(140)]
         int this[[In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Chart.Chart3DSerie Serie]
         {
-            [TypeLibFunc(((short)(1)))]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(140)]
             get;
@@ -672,9 +672,9 @@ namespace Dorlalix.P5.Interop.Chart
         Dorlalix.P5.Interop.Chart.IScene3DSurface get_Item([In()] int Index);
     }
 
-    [ComImport, Guid("ACE4F010-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE4F010-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DDataSupplier { }
 
-    [ComImport, Guid("ACE4F011-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE4F011-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IScene3DDataSource { }
 }
